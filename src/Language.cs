@@ -9,10 +9,11 @@ namespace ChargeMaster3
     /*
     固件 升级信息
     */
-    public class Firmware_Struct
+    public class FirmwareRoot
     {
         public string id;
         public string version;
+        public string force;
         public string memo;
 
         public string memo_cn;
@@ -23,6 +24,17 @@ namespace ChargeMaster3
         public string checksum;
         public string download_url;
         public string hex_file;
+    }
+
+    /*
+    OEM品牌
+    */
+    public enum OEM_Item
+    {
+        WELMERA,
+        Valdania_JP,
+        Valdania_US,
+        Selvavo
     }
 
     /*
@@ -40,6 +52,16 @@ namespace ChargeMaster3
         {
            
         }
+    }
+
+    /// <summary>
+    /// 语言种类
+    /// </summary>
+    public enum Language
+    {
+        ChineseSimplified,
+        English,
+        Japanese
     }
 
     /// <summary>

@@ -1908,7 +1908,7 @@ namespace ChargeMaster3
         void label1_MouseDown(object sender, MouseEventArgs e)
         {
             label_logo.BorderStyle = BorderStyle.Fixed3D;
-            System.Diagnostics.Process.Start(DeviceDifferences.url_str);
+            WebLink.Open(DeviceDifferences.url_str);
         }
 
         private void label_FormMini_Click(object sender, EventArgs e)
@@ -2154,11 +2154,11 @@ namespace ChargeMaster3
                         {
                             if (roots.data.url == "")
                             {
-                                System.Diagnostics.Process.Start("https://www.charger-vendor.example/downloads/");
+                                WebLink.Open("https://www.charger-vendor.example/downloads/");
                             }
                             else if (IsWebUrl(roots.data.url))
                             {
-                                System.Diagnostics.Process.Start(roots.data.url);
+                                WebLink.Open(roots.data.url);
                             }
                         }
                         break;
@@ -2167,11 +2167,11 @@ namespace ChargeMaster3
                         MessageBox.Show(roots.data.info, roots.data.title);
                         if (roots.data.url == "")
                         {
-                            System.Diagnostics.Process.Start("https://www.charger-vendor.example/downloads/");
+                            WebLink.Open("https://www.charger-vendor.example/downloads/");
                         }
                         else if (IsWebUrl(roots.data.url))
                         {
-                            System.Diagnostics.Process.Start(roots.data.url);
+                            WebLink.Open(roots.data.url);
                         }
                         Close();
                         break;

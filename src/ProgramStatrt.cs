@@ -1,0 +1,7 @@
+namespace ChargeMaster3
+{
+    /// <summary>
+    /// Raised by ProgramWindow after a stored program was copied into ChargeData.
+    /// </summary>
+    public delegate void ProgramStatrt(System.Boolean start);
+}

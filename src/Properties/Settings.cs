@@ -1,0 +1,34 @@
+namespace ChargeMaster3.Properties
+{
+    /// <summary>
+    /// User settings, kept between starts.
+    /// </summary>
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// "0" means no language chosen yet; else the culture name (zh-CN, en-US, ja-JP).
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public string DefaultLanguage
+        {
+            get { return ((string)(this["DefaultLanguage"])); }
+            set { this["DefaultLanguage"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int UpdateTest
+        {
+            get { return ((int)(this["UpdateTest"])); }
+            set { this["UpdateTest"] = value; }
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ChargeMaster3.Tests
+{
+    /// <summary>
+    /// Runs the program as Program.Main does, on a UI thread of its own, with the stand-in charger
+    /// described by the CHARGER_STANDIN file that a test writes and deletes. The test thread
+    /// reaches the windows through Invoke, and answers message boxes and dialogs.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public static readonly string Temp = Environment.GetEnvironmentVariable("TEMP");
+        public readonly string StandIn = Path.Combine(Temp, "standin");
+        public MainWindow Main;
+        private readonly Thread ui;
+
+        public App(string charger = null)
+        {
+            // The program keeps its state in statics, once per process; each test starts afresh.
+            Array.Clear(ChargeData.bcharge, 0, 4);
+            ChargeData.StartCharge = ChargeData.StopCharge = ChargeData.WriteSetingValue = ChargeData.updating = false;
+            ChargeData.DeviceFounded = ChargeData.isForceUpdate = false;
+            ChargeData.charge_name = ChargeData.disCharge_name = ChargeData.hex_string = "";
+            ChargeData.sendCmdStatus = 0;
+            Machine_info.core_type = "";
+            DeviceDifferences.url_str = null;
+            Environment.SetEnvironmentVariable("CHARGER_STANDIN", StandIn);
+            Attach(charger);
+            ui = new Thread(() => typeof(MainWindow).Assembly.EntryPoint.Invoke(null, null));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Main = Until(() => Application.OpenForms.OfType<MainWindow>().FirstOrDefault(f => f.IsHandleCreated), "the main window");
+            WaitFor(() => Main.Visible && DeviceDifferences.url_str != null, "the main window to load");
+        }
+
+        /// <summary>Writes the stand-in charger's file (null removes it).</summary>
+        public void Attach(string charger)
+        {
+            if (charger == null)
+                File.Delete(StandIn);
+            else
+                File.WriteAllText(StandIn, charger);
+        }
+
+        public T Ui<T>(Func<T> f)
+        {
+            return (T)Main.Invoke(f);
+        }
+
+        public void Ui(Action a)
+        {
+            Main.Invoke(a);
+        }
+
+        public static T Until<T>(Func<T> f, string what, int seconds = 30) where T : class
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            T value;
+            while ((value = f()) == null)
+            {
+                if (DateTime.Now > end)
+                    throw new Xunit.Sdk.XunitException("Timed out waiting for " + what);
+                Thread.Sleep(100);
+            }
+            return value;
+        }
+
+        public void WaitFor(Func<bool> condition, string what, int seconds = 30)
+        {
+            Until(() => Ui(condition) ? "" : null, what, seconds);
+        }
+
+        /// <summary>Waits for a message box, answers it with the button given and returns its text.</summary>
+        public string Answer(string button = "OK", int seconds = 30)
+        {
+            Form box = Until(() => Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)), "a message box", seconds);
+            Type type = box.GetType();
+            string text = (string)type.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            Button[] buttons = (Button[])type.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            Ui(() => buttons.First(b => b != null && b.Text == button).PerformClick());
+            Until(() => Ui(() => box.Visible) ? null : "", "the message box to close");
+            return text;
+        }
+
+        /// <summary>Gives a control the mouse-down, mouse-up and click of a left click.</summary>
+        public void Click(Control control)
+        {
+            MouseEventArgs args = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
+            Ui(() =>
+            {
+                Raise(control, "OnMouseDown", args);
+                Raise(control, "OnMouseUp", args);
+                Raise(control, "OnClick", EventArgs.Empty);
+            });
+        }
+
+        private static void Raise(Control control, string method, EventArgs args)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
+        }
+
+        public static void Xdotool(string args)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false }))
+            {
+                if (!p.WaitForExit(30000))
+                {
+                    p.Kill();
+                    throw new Xunit.Sdk.XunitException("Timed out: xdotool " + args);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            if (ui.IsAlive)
+            {
+                try
+                {
+                    Ui(() =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Modal).ToList())
+                            f.Close();
+                    });
+                    Ui(() => Main.Close());
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                ui.Join(10000);
+            }
+            File.Delete(StandIn);
+        }
+    }
+}
