@@ -198,7 +198,7 @@ namespace ChargeMaster3
             this.label_1DispalyTime.Location = new System.Drawing.Point(150, 60);
             this.label_1DispalyTime.Name = "label_1DispalyTime";
             this.label_1DispalyTime.Size = new System.Drawing.Size(150, 24);
-            this.label_1DispalyTime.Text = "0:00:00";
+            this.label_1DispalyTime.Text = "00:00:00";
             // 
             // label_1CurrentText
             // 
@@ -434,7 +434,7 @@ namespace ChargeMaster3
             this.label_2DispalyTime.Location = new System.Drawing.Point(150, 60);
             this.label_2DispalyTime.Name = "label_2DispalyTime";
             this.label_2DispalyTime.Size = new System.Drawing.Size(150, 24);
-            this.label_2DispalyTime.Text = "0:00:00";
+            this.label_2DispalyTime.Text = "00:00:00";
             // 
             // label_2CurrentText
             // 
@@ -670,7 +670,7 @@ namespace ChargeMaster3
             this.label_3DispalyTime.Location = new System.Drawing.Point(150, 60);
             this.label_3DispalyTime.Name = "label_3DispalyTime";
             this.label_3DispalyTime.Size = new System.Drawing.Size(150, 24);
-            this.label_3DispalyTime.Text = "0:00:00";
+            this.label_3DispalyTime.Text = "00:00:00";
             // 
             // label_3CurrentText
             // 
@@ -906,7 +906,7 @@ namespace ChargeMaster3
             this.label_4DispalyTime.Location = new System.Drawing.Point(150, 60);
             this.label_4DispalyTime.Name = "label_4DispalyTime";
             this.label_4DispalyTime.Size = new System.Drawing.Size(150, 24);
-            this.label_4DispalyTime.Text = "0:00:00";
+            this.label_4DispalyTime.Text = "00:00:00";
             // 
             // label_4CurrentText
             // 

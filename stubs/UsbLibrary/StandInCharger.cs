@@ -2,6 +2,8 @@
 // packet the way MainWindow reads it. The CHARGER_STANDIN file describes it: the first word is
 // the model code (e.g. 100182); the word "discharger" attaches an external discharger; a number
 // such as 1.50 is the firmware version (default 1.50).
+// Each port holds a 2-cell lithium pack at 3.70 V a cell. Charges and discharges are simulated
+// from the START packet alone, on a clock that advances 30 s with each TAKE_DATA request.
 using System;
 using System.Globalization;
 
@@ -15,19 +17,35 @@ namespace UsbLibrary
         private const byte MACHINE_ID = 0x57;
         private const byte SYSTEM_FEED = 0x5a;
         private const byte STATUS_FEED = 0x5f;
+        private const byte START_CHARGER = 0x05;
+        private const byte STOP_CHARGER = 0xfe;
+        private const byte TAKE_DATA = 0x55;
+        private const int PackCells = 2;
+        private const int StepSeconds = 30;
+        private const double MillivoltsPerMah = 0.6;
+        private const int CellNumberIncorrect = 15;
 
         private string model = "";
         private int versionMajor = 1;
         private int versionMinor = 50;
         private bool discharger;
         private readonly PortSettings[] settings = new PortSettings[4];
-        private readonly int[] packMillivolts = new int[4];
+        private readonly double[,] cellMillivolts = new double[4, PackCells];
+        private readonly Run[] runs = new Run[4];
 
         /// <summary>System settings a port keeps, with the charger's power-up values.</summary>
         private class PortSettings
         {
             public int RestTime = 10, TimeCut = 1, CutTime = 240, CapCut = 1, CutCap = 12000;
             public int KeyBeep = 1, Buzzer = 1, DcMin = 11000, CutTemp = 50;
+        }
+
+        /// <summary>A port's charge or discharge: state 1 working, 2 stopped, 3 done, 4 error.</summary>
+        private class Run
+        {
+            public int State, Error, Type, Seconds, Current, TargetPack;
+            public bool Discharge;
+            public double Capacity;
         }
 
         public static StandInCharger FromDescription(string text)
@@ -53,7 +71,9 @@ namespace UsbLibrary
             for (int i = 0; i < 4; i++)
             {
                 charger.settings[i] = new PortSettings();
-                charger.packMillivolts[i] = 7400;
+                charger.runs[i] = new Run();
+                for (int c = 0; c < PackCells; c++)
+                    charger.cellMillivolts[i, c] = 3700;
             }
             return charger;
         }
@@ -93,7 +113,7 @@ namespace UsbLibrary
                     Put16(reply, 14, s.DcMin);
                     reply[16] = (byte)(discharger ? 1 : 0);
                     reply[18] = (byte)s.CutTemp;
-                    Put16(reply, 19, packMillivolts[port]);
+                    Put16(reply, 19, PackMillivolts(port));
                     break;
                 case STATUS_FEED:
                     reply[5] = 0;
@@ -103,9 +123,90 @@ namespace UsbLibrary
                         reply[12] = 10;
                     }
                     break;
+                case START_CHARGER:
+                    Start(port, packet);
+                    break;
+                case STOP_CHARGER:
+                    runs[port].State = 2;
+                    break;
+                case TAKE_DATA:
+                    TakeData(port, reply);
+                    break;
             }
             reply[2] = 63;
             return reply;
+        }
+
+        /// <summary>
+        /// Reads what Send_USB_CMD writes: type, cells, mode code (the *_TYPE_MATCH values),
+        /// charge and discharge current in 100 mA (low bytes at 8 and 9, high bytes at 18 and 19),
+        /// per-cell cut-off and end voltage in mV.
+        /// </summary>
+        private void Start(int port, byte[] p)
+        {
+            Run run = new Run();
+            runs[port] = run;
+            run.Type = p[5];
+            int cells = p[6], code = p[7];
+            int cutoff = p[10] * 256 + p[11], end = p[12] * 256 + p[13];
+            if (run.Type < 4 && cells != PackCells)
+            {
+                run.State = 4;
+                run.Error = CellNumberIncorrect;
+                return;
+            }
+            run.State = 1;
+            run.Discharge = run.Type == 6 ? code == 1 : code == 2;
+            int perCell = run.Discharge ? cutoff : end;
+            if (run.Type < 4 && code == 3)
+            {
+                perCell = 3850;         // storage
+                run.Discharge = PackMillivolts(port) > perCell * PackCells;
+            }
+            else if (!run.Discharge && perCell < 1000)
+            {
+                perCell = 1450;         // nickel: end by delta peak, taken as 1.45 V a cell
+            }
+            run.TargetPack = perCell * cells;
+            run.Current = run.Discharge ? (p[19] * 256 + p[9]) * 100 : (p[18] * 256 + p[8]) * 100;
+        }
+
+        private void TakeData(int port, byte[] reply)
+        {
+            Run run = runs[port];
+            if (run.State == 1)
+            {
+                double mAh = run.Current * StepSeconds / 3600.0;
+                run.Seconds += StepSeconds;
+                run.Capacity += mAh;
+                for (int c = 0; c < PackCells; c++)
+                    cellMillivolts[port, c] += (run.Discharge ? -1 : 1) * MillivoltsPerMah * mAh;
+                if (run.Discharge ? PackMillivolts(port) <= run.TargetPack : PackMillivolts(port) >= run.TargetPack)
+                    run.State = 3;
+            }
+            reply[5] = (byte)run.State;
+            if (run.State == 4)
+                reply[6] = (byte)run.Error;
+            else
+                Put16(reply, 6, (int)run.Capacity);
+            Put16(reply, 8, run.Seconds);
+            Put16(reply, 10, PackMillivolts(port));
+            Put16(reply, 12, run.State == 1 ? run.Current : 0);
+            reply[14] = 25;
+            reply[15] = 30;
+            if (run.Type < 4)
+            {
+                for (int c = 0; c < PackCells; c++)
+                    Put16(reply, 18 + c * 2, (int)cellMillivolts[port, c]);
+            }
+        }
+
+        private int PackMillivolts(int port)
+        {
+            double sum = 0;
+            for (int c = 0; c < PackCells; c++)
+                sum += cellMillivolts[port, c];
+            return (int)sum;
         }
 
         private static int PortOf(byte mask)
