@@ -1208,7 +1208,7 @@ namespace ChargeMaster3
             {
                 ChargeData.disCharge_name = "";
                 ChargeData.external_Discharge = false;
-                battForm.numericUpDown_Current.Maximum = DeviceDifferences.disCharge_current_max;
+                battForm.numericUpDown_Current.Maximum = DeviceDifferences.disCharge_current_max / 1000;
                 sysForm.label_Discharger_Ver.Text = "0.00";
                 if (Machine_info.core_type == "100182")
                 {

@@ -91,16 +91,19 @@ namespace ChargeMaster3.Tests
             return text;
         }
 
-        /// <summary>Gives a control the mouse-down, mouse-up and click of a left click.</summary>
+        /// <summary>
+        /// Gives a control the mouse-down, mouse-up and click of a left click; returns at once, so
+        /// that a message box or dialog it opens can be answered.
+        /// </summary>
         public void Click(Control control)
         {
             MouseEventArgs args = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
-            Ui(() =>
+            Main.BeginInvoke((Action)(() =>
             {
                 Raise(control, "OnMouseDown", args);
                 Raise(control, "OnMouseUp", args);
                 Raise(control, "OnClick", EventArgs.Empty);
-            });
+            }));
         }
 
         private static void Raise(Control control, string method, EventArgs args)
