@@ -30,7 +30,7 @@ namespace ChargeMaster3
             int select = 0;
             for (int i = 0; i < 4; i++)
             {
-                if (port[i].Visible && port[i].Checked)
+                if (port[i].Checked)
                     select |= 1 << i;
             }
             return select;
