@@ -20,6 +20,7 @@ namespace UsbLibrary
         private const byte START_CHARGER = 0x05;
         private const byte STOP_CHARGER = 0xfe;
         private const byte TAKE_DATA = 0x55;
+        private const byte SYSTEM_SET_SAVE = 0x11;
         private const int PackCells = 2;
         private const int StepSeconds = 30;
         private const double MillivoltsPerMah = 0.6;
@@ -131,6 +132,18 @@ namespace UsbLibrary
                     break;
                 case TAKE_DATA:
                     TakeData(port, reply);
+                    break;
+                case SYSTEM_SET_SAVE:
+                    PortSettings kept = settings[port];
+                    kept.KeyBeep = packet[5];
+                    kept.Buzzer = packet[6];
+                    kept.CapCut = packet[7];
+                    kept.TimeCut = packet[8];
+                    kept.CutCap = packet[9] * 256 + packet[10];
+                    kept.CutTime = packet[11] * 256 + packet[12];
+                    kept.CutTemp = packet[13];
+                    kept.RestTime = packet[14];
+                    kept.DcMin = packet[15] * 256 + packet[16];
                     break;
             }
             reply[2] = 63;

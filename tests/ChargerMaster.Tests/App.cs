@@ -98,12 +98,18 @@ namespace ChargeMaster3.Tests
         public void Click(Control control)
         {
             MouseEventArgs args = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
-            Main.BeginInvoke((Action)(() =>
+            Post(() =>
             {
                 Raise(control, "OnMouseDown", args);
                 Raise(control, "OnMouseUp", args);
                 Raise(control, "OnClick", EventArgs.Empty);
-            }));
+            });
+        }
+
+        /// <summary>Runs an action on the UI thread without waiting for it (it may open a message box).</summary>
+        public void Post(Action a)
+        {
+            Main.BeginInvoke(a);
         }
 
         private static void Raise(Control control, string method, EventArgs args)
