@@ -21,6 +21,8 @@ namespace UsbLibrary
         private const byte STOP_CHARGER = 0xfe;
         private const byte TAKE_DATA = 0x55;
         private const byte SYSTEM_SET_SAVE = 0x11;
+        private const byte USB_UPDATE = 0x60;
+        private const int UpdateBlock = 48;
         private const int PackCells = 2;
         private const int StepSeconds = 30;
         private const double MillivoltsPerMah = 0.6;
@@ -33,6 +35,9 @@ namespace UsbLibrary
         private readonly PortSettings[] settings = new PortSettings[4];
         private readonly double[,] cellMillivolts = new double[4, PackCells];
         private readonly Run[] runs = new Run[4];
+        private byte[] image;
+        private int received;
+        private int imageSum;
 
         /// <summary>System settings a port keeps, with the charger's power-up values.</summary>
         private class PortSettings
@@ -145,6 +150,11 @@ namespace UsbLibrary
                     kept.RestTime = packet[14];
                     kept.DcMin = packet[15] * 256 + packet[16];
                     break;
+                case USB_UPDATE:
+                    reply[5] = (byte)(Update(packet) ? 0 : 1);
+                    reply[6] = packet[6];
+                    reply[7] = packet[7];
+                    break;
             }
             reply[2] = 63;
             return reply;
@@ -212,6 +222,53 @@ namespace UsbLibrary
                 for (int c = 0; c < PackCells; c++)
                     Put16(reply, 18 + c * 2, (int)cellMillivolts[port, c]);
             }
+        }
+
+        /// <summary>
+        /// Firmware update: [5] is 1 to begin (length at 6..9), 2 for a block (index at 6..7, n at
+        /// 8, n bytes from 9, their sum at 57) or 3 to end (sum of all bytes at 6..9). Blocks must
+        /// come in order; the new firmware carries its version in its first two bytes.
+        /// </summary>
+        private bool Update(byte[] p)
+        {
+            switch (p[5])
+            {
+                case 1:
+                    image = new byte[Get32(p, 6)];
+                    received = imageSum = 0;
+                    return true;
+                case 2:
+                    int index = p[6] * 256 + p[7], n = p[8];
+                    byte check = 0;
+                    for (int i = 0; i < n; i++)
+                        check += p[9 + i];
+                    if (image == null || index * UpdateBlock != received || received + n > image.Length || check != p[9 + UpdateBlock])
+                    {
+                        image = null;
+                        return false;
+                    }
+                    for (int i = 0; i < n; i++)
+                    {
+                        image[received++] = p[9 + i];
+                        imageSum += p[9 + i];
+                    }
+                    return true;
+                case 3:
+                    bool done = image != null && image.Length >= 2 && received == image.Length && imageSum == Get32(p, 6);
+                    if (done)
+                    {
+                        versionMajor = image[0];
+                        versionMinor = image[1];
+                    }
+                    image = null;
+                    return done;
+            }
+            return false;
+        }
+
+        private static int Get32(byte[] buffer, int at)
+        {
+            return (buffer[at] << 24) | (buffer[at + 1] << 16) | (buffer[at + 2] << 8) | buffer[at + 3];
         }
 
         private int PackMillivolts(int port)

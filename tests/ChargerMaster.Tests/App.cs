@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -21,7 +22,25 @@ namespace ChargeMaster3.Tests
         public static readonly string Temp = Environment.GetEnvironmentVariable("TEMP");
         public readonly string StandIn = Path.Combine(Temp, "standin");
         public MainWindow Main;
-        private readonly Thread ui;
+        private readonly ManualResetEvent ended = new ManualResetEvent(false);
+
+        // One UI thread for the whole run, as the program has: Mono's WinForms posts asynchronous
+        // events (a download's progress, say) to the thread that first used them.
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        private static readonly Thread ui = StartUiThread();
+
+        private static Thread StartUiThread()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in work.GetConsumingEnumerable())
+                    action();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            return thread;
+        }
 
         public App(string charger = null)
         {
@@ -35,9 +54,17 @@ namespace ChargeMaster3.Tests
             DeviceDifferences.url_str = null;
             Environment.SetEnvironmentVariable("CHARGER_STANDIN", StandIn);
             Attach(charger);
-            ui = new Thread(() => typeof(MainWindow).Assembly.EntryPoint.Invoke(null, null));
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
+            work.Add(() =>
+            {
+                try
+                {
+                    typeof(MainWindow).Assembly.EntryPoint.Invoke(null, null);
+                }
+                finally
+                {
+                    ended.Set();
+                }
+            });
             Main = Until(() => Application.OpenForms.OfType<MainWindow>().FirstOrDefault(f => f.IsHandleCreated), "the main window");
             WaitFor(() => Main.Visible && DeviceDifferences.url_str != null, "the main window to load");
         }
@@ -131,7 +158,7 @@ namespace ChargeMaster3.Tests
 
         public void Dispose()
         {
-            if (ui.IsAlive)
+            if (!ended.WaitOne(0))
             {
                 try
                 {
@@ -145,7 +172,7 @@ namespace ChargeMaster3.Tests
                 catch (InvalidOperationException)
                 {
                 }
-                ui.Join(10000);
+                ended.WaitOne(10000);
             }
             File.Delete(StandIn);
         }
