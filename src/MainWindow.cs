@@ -2128,7 +2128,7 @@ namespace ChargeMaster3
             WebClientPro client = new WebClientPro(30000);
             client.Timeout = 3000;
 
-            Uri uri = new Uri("https://update.charger-vendor.example/api/upgrade?&app_id=" + appid.ToString() + "&debug=1&language=en&system=Android&ver=" + ver);
+            Uri uri = new Uri(ChargeMaster3.Properties.Settings.Default.AppUpgradeUrl + "?&app_id=" + appid.ToString() + "&debug=1&language=en&system=Android&ver=" + ver);
             string json;
             try
             {

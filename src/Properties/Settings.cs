@@ -23,6 +23,16 @@ namespace ChargeMaster3.Properties
             set { this["DefaultLanguage"] = value; }
         }
 
+        /// <summary>
+        /// Address of the app-update service that MainWindow asks at start (ForceUpdataProgram).
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://update.charger-vendor.example/api/upgrade")]
+        public string AppUpgradeUrl
+        {
+            get { return ((string)(this["AppUpgradeUrl"])); }
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int UpdateTest

@@ -5,6 +5,9 @@
 //                                 number encodes (its first six bytes are the model code), newest
 //                                 first; [] when there are none. From data/firmware.json.
 //   /files/<name>                 a firmware file (Intel HEX) from data/.
+//   /api/upgrade?app_id=<id>&ver=<version>...
+//                                 the app-update notice (ProgramRoot): the newest version of the
+//                                 app in data/apps.json, its notice type, title, text and url.
 // Usage: mono UpdateServer.exe [--port 18082] [--data folder]
 using System;
 using System.Globalization;
@@ -45,6 +48,18 @@ namespace UpdateServer
 
         private static void Serve(TcpClient client)
         {
+            try
+            {
+                Answer(client);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
+        }
+
+        private static void Answer(TcpClient client)
+        {
             using (client)
             using (NetworkStream stream = client.GetStream())
             {
@@ -65,6 +80,10 @@ namespace UpdateServer
                 if (uri.AbsolutePath == "/")
                 {
                     body = Encoding.UTF8.GetBytes(Firmware(Query(uri, "SN"), uri.Authority));
+                }
+                else if (uri.AbsolutePath == "/api/upgrade")
+                {
+                    body = Encoding.UTF8.GetBytes(App(Query(uri, "app_id"), Query(uri, "ver")));
                 }
                 else if (uri.AbsolutePath.StartsWith("/files/") && File.Exists(file))
                 {
@@ -91,6 +110,20 @@ namespace UpdateServer
                     return Uri.UnescapeDataString(pair.Substring(eq + 1));
             }
             return "";
+        }
+
+        /// <summary>
+        /// The newest record of data/apps.json for the app; without one, the asking version with
+        /// the notice type "none".
+        /// </summary>
+        private static string App(string app, string version)
+        {
+            JObject newest = JArray.Parse(File.ReadAllText(Path.Combine(data, "apps.json"))).Children<JObject>()
+                .Where(r => (string)r["app_id"] == app)
+                .OrderByDescending(r => decimal.Parse((string)r["ver"], CultureInfo.InvariantCulture))
+                .FirstOrDefault() ?? new JObject(new JProperty("ver", version), new JProperty("notice_type", "none"));
+            newest.Remove("app_id");
+            return new JObject(new JProperty("data", newest)).ToString(Formatting.None);
         }
 
         /// <summary>The records of data/firmware.json for the serial number's model, newest first.</summary>

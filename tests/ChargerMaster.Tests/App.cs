@@ -42,7 +42,8 @@ namespace ChargeMaster3.Tests
             return thread;
         }
 
-        public App(string charger = null)
+        /// <summary>Starts the program; unless told not to, waits until its window has loaded.</summary>
+        public App(string charger = null, bool load = true)
         {
             // The program keeps its state in statics, once per process; each test starts afresh.
             Array.Clear(ChargeData.bcharge, 0, 4);
@@ -66,7 +67,33 @@ namespace ChargeMaster3.Tests
                 }
             });
             Main = Until(() => Application.OpenForms.OfType<MainWindow>().FirstOrDefault(f => f.IsHandleCreated), "the main window");
-            WaitFor(() => Main.Visible && DeviceDifferences.url_str != null, "the main window to load");
+            if (load)
+                WaitFor(() => Main.Visible && DeviceDifferences.url_str != null, "the main window to load");
+        }
+
+        /// <summary>
+        /// Starts the stand-in update server on the port that http_proxy names, with the data it
+        /// ships or the data folder given.
+        /// </summary>
+        public static Process StartServer(string data = null)
+        {
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "UpdateServer.exe");
+            string args = "\"" + exe + "\" --port " + Environment.GetEnvironmentVariable("UPDATE_SERVER_PORT") + (data == null ? "" : " --data \"" + data + "\"");
+            Process server = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true });
+            server.StandardOutput.ReadLine();
+            return server;
+        }
+
+        /// <summary>The page the main window shows.</summary>
+        public Control Page
+        {
+            get { return Ui(() => Main.Controls["panel_Main"].Controls[0]); }
+        }
+
+        /// <summary>Whether the program has ended (its main window closed).</summary>
+        public bool Ended
+        {
+            get { return ended.WaitOne(0); }
         }
 
         /// <summary>Writes the stand-in charger's file (null removes it).</summary>
@@ -88,17 +115,30 @@ namespace ChargeMaster3.Tests
             Main.Invoke(a);
         }
 
-        public static T Until<T>(Func<T> f, string what, int seconds = 30) where T : class
+        public static T Until<T>(Func<T> f, string what, int seconds = 30, bool ended = false) where T : class
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
             T value;
-            while ((value = f()) == null)
+            while ((value = Try(f, ended)) == null)
             {
                 if (DateTime.Now > end)
                     throw new Xunit.Sdk.XunitException("Timed out waiting for " + what);
                 Thread.Sleep(100);
             }
             return value;
+        }
+
+        /// <summary>f's value; null while f throws because the program just ended, if that may happen.</summary>
+        private static T Try<T>(Func<T> f, bool ended) where T : class
+        {
+            try
+            {
+                return f();
+            }
+            catch (InvalidOperationException) when (ended)
+            {
+                return null;
+            }
         }
 
         public void WaitFor(Func<bool> condition, string what, int seconds = 30)
@@ -114,7 +154,7 @@ namespace ChargeMaster3.Tests
             string text = (string)type.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             Button[] buttons = (Button[])type.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             Ui(() => buttons.First(b => b != null && b.Text == button).PerformClick());
-            Until(() => Ui(() => box.Visible) ? null : "", "the message box to close");
+            Until(() => Ended || !Ui(() => box.Visible) ? "" : null, "the message box to close", ended: true);
             return text;
         }
 
@@ -158,7 +198,7 @@ namespace ChargeMaster3.Tests
 
         public void Dispose()
         {
-            if (!ended.WaitOne(0))
+            if (!Ended)
             {
                 try
                 {

@@ -11,7 +11,7 @@ namespace ChargeMaster3.Tests
             App app = new App("100182");
             app.WaitFor(() => ChargeData.DeviceFounded && Machine_info.core_type == "100182", "the charger");
             app.Click(app.Main.label_ChargeMain);
-            app.WaitFor(() => app.Main.chgForm.Visible && app.Main.chgForm.button_2Start.Enabled, "the charge page");
+            app.WaitFor(() => app.Page == app.Main.chgForm && app.Main.chgForm.button_2Start.Enabled, "the charge page");
             return app;
         }
 

@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics;
 using System.IO;
 using Xunit;
@@ -10,27 +9,18 @@ namespace ChargeMaster3.Tests
     {
         private static readonly string HexPath = Path.Combine(App.Temp, "WELMERA_Firmware");
 
-        /// <summary>Starts the stand-in update server with the data it ships.</summary>
-        private static Process StartServer()
-        {
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(FirmwareTests).Assembly.Location), "UpdateServer.exe");
-            Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + Environment.GetEnvironmentVariable("UPDATE_SERVER_PORT")) { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine();
-            return server;
-        }
-
         [Fact]
         public void A_forced_update_downloads_and_transfers_the_new_firmware_to_the_charger()
         {
             File.Delete(HexPath);
-            using (Process server = StartServer())
+            using (Process server = App.StartServer())
             using (App app = new App("100182 1.50"))
             {
                 try
                 {
                     SystemWindow page = app.Main.sysForm;
                     Assert.Equal(Language_String.sys_updata_newFirmware_str + "1.6", app.Answer());
-                    app.WaitFor(() => page.Visible && page.proBarDownLoad.Value == 100 && page.button_Updata.Enabled, "the download");
+                    app.WaitFor(() => app.Main.Controls["panel_Main"].Controls[0] == page && page.proBarDownLoad.Value == 100 && page.button_Updata.Enabled, "the download");
                     App.Until(() => File.Exists(HexPath) && new FileInfo(HexPath).Length == 856 ? "" : null, "the firmware file");
                     app.Click(page.button_Updata);
                     Assert.Equal("Update successed!", app.Answer());
@@ -46,7 +36,7 @@ namespace ChargeMaster3.Tests
         [Fact]
         public void Checking_for_updates_finds_the_charger_up_to_date_and_reports_a_server_that_is_down()
         {
-            using (Process server = StartServer())
+            using (Process server = App.StartServer())
             using (App app = new App("100182 1.60"))
             {
                 SystemWindow page = app.Main.sysForm;

@@ -13,7 +13,7 @@ namespace ChargeMaster3.Tests
         private static ProgramWindow OpenProgramPage(App app)
         {
             app.Click(app.Main.label_ProgramMain);
-            app.WaitFor(() => app.Main.proForm.Visible, "the program page");
+            App.Until(() => app.Page == app.Main.proForm ? "" : null, "the program page");
             app.Ui(() => app.Main.proForm.listBox_store.SelectedIndex = 2);
             return app.Main.proForm;
         }
@@ -61,25 +61,21 @@ namespace ChargeMaster3.Tests
                 app.Click(page.button1);
                 Program_Select dialog = Dialog(app);
                 app.Ui(() => Assert.Equal(new[] { true, true, false, false }, new[] { dialog.checkBox1, dialog.checkBox2, dialog.checkBox3, dialog.checkBox4 }.Select(c => c.Visible)));
-                app.Ui(() => dialog.button_Cancel.PerformClick());
+                Answer(app, dialog.button_Cancel);
                 app.Click(page.button1);
-                dialog = Dialog(app);
-                app.Ui(() => dialog.button_OK.PerformClick());
+                Answer(app, Dialog(app).button_OK);
                 app.Ui(() =>
                 {
                     Assert.Equal(new[] { 0, 0 }, ChargeData.Type.Take(2));
-                    Assert.True(page.Visible);
+                    Assert.Same(page, app.Main.Controls["panel_Main"].Controls[0]);
                 });
 
                 app.Click(page.button1);
                 dialog = Dialog(app);
-                app.Ui(() =>
-                {
-                    dialog.checkBox2.Checked = true;
-                    dialog.button_OK.PerformClick();
-                });
+                app.Ui(() => dialog.checkBox2.Checked = true);
+                Answer(app, dialog.button_OK);
                 ChargeWindow charge = app.Main.chgForm;
-                app.WaitFor(() => charge.Visible, "the charge page");
+                App.Until(() => app.Page == charge ? "" : null, "the charge page");
                 app.Ui(() =>
                 {
                     Assert.Equal("NiMH\r\n6 Cells\r\nCharge\r\nCharge Current: 2.5A\r\nDischarge Current: 1.0A", charge.label_2Setting.Text);
@@ -90,6 +86,13 @@ namespace ChargeMaster3.Tests
                 app.Click(charge.button_2Start);
                 app.WaitFor(() => app.Main.textBox_testInfo.Text.Contains("电池类型：4\r\n电池节数：6\r\n"), "the start packet's summary");
             }
+        }
+
+        /// <summary>Clicks a button of the dialog and waits for the dialog to close.</summary>
+        private static void Answer(App app, System.Windows.Forms.Button button)
+        {
+            app.Ui(() => button.PerformClick());
+            app.WaitFor(() => !button.FindForm().Visible, "the port selection to close");
         }
 
         private static Program_Select Dialog(App app)

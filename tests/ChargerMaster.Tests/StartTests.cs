@@ -42,7 +42,7 @@ namespace ChargeMaster3.Tests
                         try
                         {
                             // The message box is the only window named "Charger Master" (the main window is "Charge Master").
-                            App.Xdotool("search --sync --onlyvisible --name \"^Charger Master$\" windowfocus --sync key Return");
+                            App.Xdotool("search --sync --onlyvisible --name \"^Charger Master$\" key --window %1 Return");
                             Assert.True(second.WaitForExit(20000), "the second copy ended");
                         }
                         finally
@@ -115,7 +115,7 @@ namespace ChargeMaster3.Tests
                 Assert.Contains("https://www.reseller-us.example", File.ReadAllText(opened));
 
                 app.Click(app.Main.label_HelpMain);
-                app.WaitFor(() => app.Main.helpForm.Visible && app.Main.helpForm.Controls["label_Version"].Text == "V1.07", "the help page");
+                app.WaitFor(() => app.Main.Controls["panel_Main"].Controls[0] == app.Main.helpForm && app.Main.helpForm.Controls["label_Version"].Text == "V1.07", "the help page");
 
                 app.Click(app.Main.Controls["label_FormMini"]);
                 app.WaitFor(() => app.Main.WindowState == FormWindowState.Minimized, "the window to minimize");
@@ -130,7 +130,7 @@ namespace ChargeMaster3.Tests
                 app.WaitFor(() => app.Main.Location == new System.Drawing.Point(before.X + 40, before.Y + 30), "the window to move");
 
                 app.Click(app.Main.Controls["label_FormClose"]);
-                App.Until(() => Application.OpenForms.OfType<MainWindow>().Any() ? null : "", "the window to close");
+                App.Until(() => app.Ended ? "" : null, "the program to end");
             }
         }
     }

@@ -8,7 +8,7 @@ namespace ChargeMaster3.Tests
         private static void OpenSystemPage(App app)
         {
             app.Click(app.Main.label_SystemMain);
-            app.WaitFor(() => app.Main.sysForm.Visible, "the system page");
+            App.Until(() => app.Page == app.Main.sysForm ? "" : null, "the system page");
         }
 
         [Fact]
