@@ -184,15 +184,18 @@ namespace ChargeMaster3.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
         }
 
-        public static void Xdotool(string args)
+        /// <summary>Runs xdotool and returns what it printed.</summary>
+        public static string Xdotool(string args)
         {
-            using (Process p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false }))
+            using (Process p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
+                string output = p.StandardOutput.ReadToEnd();
                 if (!p.WaitForExit(30000))
                 {
                     p.Kill();
                     throw new Xunit.Sdk.XunitException("Timed out: xdotool " + args);
                 }
+                return output;
             }
         }
 

@@ -32,17 +32,19 @@ namespace ChargeMaster3.Tests
         public void A_second_copy_says_it_is_running_and_ends()
         {
             string start = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(MainWindow).Assembly.Location), "../../../../../start"));
+            // The main window is named "Charge Master", the message box "Charger Master".
+            string[] before = Windows("Charge Master").Concat(Windows("Charger Master")).ToArray();
             using (Process first = Process.Start(new ProcessStartInfo(start) { UseShellExecute = false }))
             {
                 try
                 {
-                    App.Xdotool("search --sync --onlyvisible --name \"^Charge Master$\"");
+                    App.Until(() => Windows("Charge Master").Except(before).FirstOrDefault(), "the first copy's window");
                     using (Process second = Process.Start(new ProcessStartInfo(start) { UseShellExecute = false }))
                     {
                         try
                         {
-                            // The message box is the only window named "Charger Master" (the main window is "Charge Master").
-                            App.Xdotool("search --sync --onlyvisible --name \"^Charger Master$\" key --window %1 Return");
+                            string box = App.Until(() => Windows("Charger Master").Except(before).FirstOrDefault(), "the message box");
+                            App.Xdotool("key --window " + box + " Return");
                             Assert.True(second.WaitForExit(20000), "the second copy ended");
                         }
                         finally
@@ -55,9 +57,15 @@ namespace ChargeMaster3.Tests
                 }
                 finally
                 {
-                    first.Kill();
+                    if (!first.HasExited)
+                        first.Kill();
                 }
             }
+        }
+
+        private static string[] Windows(string name)
+        {
+            return App.Xdotool("search --onlyvisible --name \"^" + name + "$\"").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         [Fact]
