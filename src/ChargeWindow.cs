@@ -23,6 +23,10 @@ namespace ChargeMaster3
         public ChargeWindow()
         {
             InitializeComponent();
+            // Mono gives the focus to the tab control while SetPorts takes away the page that
+            // holds it, and the tab control then reads the page it lost and throws: out of the
+            // tab order, it is not given the focus.
+            TabControl1.TabStop = false;
             tab_port = new TabPage[] { tabPageA, tabPageB, tabPageC, tabPageD };
             label_setting = new Label[] { label_1Setting, label_2Setting, label_3Setting, label_4Setting };
             button_start = new Button[] { button_1Start, button_2Start, button_3Start, button_4Start };

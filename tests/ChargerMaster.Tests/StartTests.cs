@@ -79,6 +79,11 @@ namespace ChargeMaster3.Tests
                     Assert.Equal(new[] { "tabPageA", "tabPageB" }, app.Main.chgForm.TabControl1.TabPages.Cast<TabPage>().Select(t => t.Name));
                     Assert.True(app.Main.label_Battery.Visible);
                 });
+                // Unplugged with the focus on port B's Start button, as a click there leaves it.
+                app.Click(app.Main.label_ChargeMain);
+                app.WaitFor(() => app.Page == app.Main.chgForm, "the charge page");
+                app.Ui(() => app.Main.chgForm.TabControl1.SelectedTab = app.Main.chgForm.tabPageB);
+                app.WaitFor(() => app.Main.chgForm.button_2Start.Focus(), "the focus on port B's Start");
                 app.Attach(null);
                 app.WaitFor(() => app.Main.Controls["label_usbstate"].Text == "Not Connected", "Not Connected");
 
