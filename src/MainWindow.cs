@@ -713,6 +713,8 @@ namespace ChargeMaster3
                     advTime[ChargeData.soldId] = 0;
                     lastTime[ChargeData.soldId] = 0;
                     work_time[ChargeData.soldId] = 0;
+                    ChargeData.wh[ChargeData.soldId] = 0;
+                    ChargeData.last_time[ChargeData.soldId] = 0;
                     chgForm.ClearList(ChargeData.soldId);
                     set_batt_info_label(ChargeData.soldId, 1);
                     bfisrt_packet[ChargeData.soldId] = true;

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Globalization;
 using Xunit;
 
 namespace ChargeMaster3.Tests
@@ -56,7 +57,7 @@ namespace ChargeMaster3.Tests
         }
 
         [Fact]
-        public void A_charge_stopped_midway_greys_its_values_and_stays_stopped()
+        public void A_charge_stopped_midway_stays_stopped_and_the_next_one_counts_its_own_watt_hours()
         {
             using (App app = OpenChargePage())
             {
@@ -73,6 +74,16 @@ namespace ChargeMaster3.Tests
                     Assert.False(ChargeData.bcharge[1]);
                     Assert.Equal(time, page.label_2DispalyTime.Text);
                     Assert.Equal(Color.Gray, page.label_2DisplayCapacity.ForeColor);
+                    ChargeData.Cur[1] = 3000;
+                });
+                app.Click(page.button_2Start);
+                app.WaitFor(() => page.label_2DispalyTime.Text == "00:01:00", "the second charge to run");
+                app.Ui(() =>
+                {
+                    double volts = double.Parse(page.label_2DispalyVoltage.Text.TrimEnd('V'), CultureInfo.InvariantCulture);
+                    double wh = double.Parse(page.label_2Watt_Hour.Text.Replace("Wh", ""), CultureInfo.InvariantCulture);
+                    Assert.Equal("3.00A", page.label_2DisplayCurrent.Text);
+                    Assert.InRange(wh, 3 * volts * 60 / 3600 * 0.85, 3 * volts * 60 / 3600 * 1.15);
                 });
             }
         }
