@@ -2132,16 +2132,19 @@ namespace ChargeMaster3
 
             Uri uri = new Uri(ChargeMaster3.Properties.Settings.Default.AppUpgradeUrl + "?&app_id=" + appid.ToString() + "&debug=1&language=en&system=Android&ver=" + ver);
             string json;
+            ProgramRoot roots;
             try
             {
                  client.Encoding = System.Text.Encoding.UTF8;
                  json = client.DownloadString(uri);
+                 roots = JsonConvert.DeserializeObject<ProgramRoot>(json);
             }
             catch
             {
                 return;
             }
-            ProgramRoot roots = JsonConvert.DeserializeObject<ProgramRoot>(json);
+            if (roots == null || roots.data == null)
+                return;
             if (string.Compare(roots.data.ver, ver) == 1)
             {
 
@@ -2191,12 +2194,14 @@ namespace ChargeMaster3
 
             WebClientPro client = new WebClientPro(30000);
             client.Timeout = 3000;
-            Uri uri = new Uri("http://upgrade.charger-vendor.example/?SN=" + Machine_info.machine_id + "&test=" + ChargeMaster3.Properties.Settings.Default.UpdateTest);
+            Uri uri = new Uri(ChargeMaster3.Properties.Settings.Default.FirmwareUpgradeUrl + "?SN=" + Machine_info.machine_id + "&test=" + ChargeMaster3.Properties.Settings.Default.UpdateTest);
             string json;
+            FirmwareRoot[] roots;
             try
             {
                 client.Encoding = System.Text.Encoding.UTF8;
                 json = client.DownloadString(uri);
+                roots = JsonConvert.DeserializeObject<FirmwareRoot[]>(json);
             }
             catch
             {
@@ -2204,10 +2209,9 @@ namespace ChargeMaster3
             }
             if (json != "[]")
             {
-                FirmwareRoot[] roots = JsonConvert.DeserializeObject<FirmwareRoot[]>(json);
                 foreach (FirmwareRoot root in roots)
                 {
-                    float Version = (float)Convert.ToDouble(root.version);
+                    float Version = (float)Convert.ToDouble(root.version, System.Globalization.CultureInfo.InvariantCulture);
                     if (Version <= Machine_info.software_version)
                         return;
                     if (root.force == "1")

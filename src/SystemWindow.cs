@@ -126,18 +126,18 @@ namespace ChargeMaster3
             WebClientPro client = new WebClientPro(30000);
             client.Timeout = 3000;
             client.Encoding = System.Text.Encoding.UTF8;
-            string json;
+            FirmwareRoot[] roots;
             try
             {
-                json = client.DownloadString(new Uri("http://upgrade.charger-vendor.example/?SN=" + Machine_info.machine_id + "&test=" + Properties.Settings.Default.UpdateTest));
+                string json = client.DownloadString(new Uri(Properties.Settings.Default.FirmwareUpgradeUrl + "?SN=" + Machine_info.machine_id + "&test=" + Properties.Settings.Default.UpdateTest));
+                roots = JsonConvert.DeserializeObject<FirmwareRoot[]>(json);
             }
-            catch (WebException)
+            catch (Exception ex) when (ex is WebException || ex is JsonException)
             {
                 label_Firmware.Text = Language_String.sys_updata_netERR_str;
                 return;
             }
-            FirmwareRoot[] roots = JsonConvert.DeserializeObject<FirmwareRoot[]>(json);
-            float version = roots.Length > 0 ? (float)Convert.ToDouble(roots[0].version) : 0;
+            float version = roots.Length > 0 ? (float)Convert.ToDouble(roots[0].version, System.Globalization.CultureInfo.InvariantCulture) : 0;
             if (version <= Machine_info.software_version)
             {
                 label_Firmware.Text = Language_String.sys_updata_updated_str;

@@ -33,6 +33,17 @@ namespace ChargeMaster3.Properties
             get { return ((string)(this["AppUpgradeUrl"])); }
         }
 
+        /// <summary>
+        /// Address of the firmware list that MainWindow (Forced_Upgrade) and SystemWindow ask for
+        /// the connected charger's serial number.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://upgrade.charger-vendor.example/")]
+        public string FirmwareUpgradeUrl
+        {
+            get { return ((string)(this["FirmwareUpgradeUrl"])); }
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int UpdateTest

@@ -3,6 +3,8 @@ using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -82,6 +84,46 @@ namespace ChargeMaster3.Tests
             Process server = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true });
             server.StandardOutput.ReadLine();
             return server;
+        }
+
+        /// <summary>
+        /// A server gone wrong on the port that http_proxy names: it answers every request with
+        /// the body given and keeps each request's first line.
+        /// </summary>
+        public sealed class WrongServer : IDisposable
+        {
+            public readonly ConcurrentQueue<string> Requests = new ConcurrentQueue<string>();
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, int.Parse(Environment.GetEnvironmentVariable("UPDATE_SERVER_PORT")));
+
+            public WrongServer(string body)
+            {
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                            using (TcpClient client = listener.AcceptTcpClient())
+                            using (StreamReader reader = new StreamReader(client.GetStream()))
+                            {
+                                Requests.Enqueue(reader.ReadLine());
+                                while (!string.IsNullOrEmpty(reader.ReadLine()))
+                                {
+                                }
+                                byte[] answer = System.Text.Encoding.UTF8.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n" + body);
+                                client.GetStream().Write(answer, 0, answer.Length);
+                            }
+                    }
+                    catch (SocketException)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+            }
         }
 
         /// <summary>The page the main window shows.</summary>

@@ -69,7 +69,7 @@ namespace ChargeMaster3.Tests
         }
 
         [Fact]
-        public void No_notice_when_the_app_is_current_or_the_server_is_down()
+        public void No_notice_when_the_app_is_current_or_the_server_is_down_or_answers_no_notice()
         {
             Process server = Server("1.07", "remind");
             try
@@ -91,6 +91,12 @@ namespace ChargeMaster3.Tests
                 {
                     Assert.True(started.Elapsed < TimeSpan.FromSeconds(5), "opened in " + started.Elapsed);
                 }
+                foreach (string answer in new[] { "<html>Service unavailable</html>", "{}" })
+                    using (new App.WrongServer(answer))
+                    using (App app = new App())
+                    {
+                        app.Ui(() => Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm"));
+                    }
             }
             finally
             {

@@ -1,13 +1,26 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace ChargeMaster3.Tests
 {
     /// <summary>Firmware check, forced update and transfer, through both stand-ins.</summary>
-    public class FirmwareTests
+    public class FirmwareTests : IDisposable
     {
         private static readonly string HexPath = Path.Combine(App.Temp, "WELMERA_Firmware");
+
+        /// <summary>The stand-in server speaks plain http: the firmware address is pointed at it.</summary>
+        public FirmwareTests()
+        {
+            Properties.Settings.Default["FirmwareUpgradeUrl"] = "http://upgrade.charger-vendor.example/";
+        }
+
+        public void Dispose()
+        {
+            Properties.Settings.Default.Reload();
+        }
 
         [Fact]
         public void A_forced_update_downloads_and_transfers_the_new_firmware_to_the_charger()
@@ -48,6 +61,30 @@ namespace ChargeMaster3.Tests
                 server.WaitForExit();
                 app.Click(page.button_CheckVersion);
                 app.WaitFor(() => page.label_Firmware.Text == "Failed,Check network connection!", "the network error");
+            }
+        }
+
+        [Fact]
+        public void The_firmware_list_is_asked_for_over_https_and_an_answer_that_is_not_json_is_a_failed_check()
+        {
+            Properties.Settings.Default.Reload();
+            using (App.WrongServer server = new App.WrongServer("<html>Service unavailable</html>"))
+            using (App app = new App("100182 1.50"))
+            {
+                SystemWindow page = app.Main.sysForm;
+                string check = App.Until(() => server.Requests.FirstOrDefault(r => r.Contains("upgrade.charger-vendor.example")), "the firmware check");
+                Assert.Equal("CONNECT upgrade.charger-vendor.example:443 HTTP/1.1", check);
+
+                // Over plain http the answer arrives, at the connection and at the check.
+                Properties.Settings.Default["FirmwareUpgradeUrl"] = "http://upgrade.charger-vendor.example/";
+                app.Attach(null);
+                app.WaitFor(() => !ChargeData.DeviceFounded, "the charger to go");
+                app.Attach("100182 1.50");
+                App.Until(() => server.Requests.FirstOrDefault(r => r.StartsWith("GET http://upgrade.")), "the firmware check over http");
+                app.Click(app.Main.label_SystemMain);
+                app.Click(page.button_CheckVersion);
+                app.WaitFor(() => page.label_Firmware.Text == "Failed,Check network connection!", "the failed check");
+                Assert.False(app.Ended);
             }
         }
 
