@@ -201,11 +201,10 @@ namespace ChargeMaster3
 
                 if (menuStrip.Items.Count > 0)
                 {
-                    // Every top-level item is cast to ToolStripMenuItem, so a separator or other
-                    // item type here would throw an invalid cast.
-                    foreach (ToolStripMenuItem item in menuStrip.Items)
+                    // Items other than ToolStripMenuItem (a separator) have no texts and are skipped.
+                    foreach (ToolStripItem item in menuStrip.Items)
                     {
-                        Loading(item, resources);
+                        Loading(item as ToolStripMenuItem, resources);
                     }
                 }
             }
@@ -244,11 +243,10 @@ namespace ChargeMaster3
                 ToolStripMenuItem menu = (ToolStripMenuItem)item;
                 if (menu.DropDownItems.Count > 0)
                 {
-                    // Drop-down items go through the same cast; a ToolStripSeparator in a submenu
-                    // would throw.
-                    foreach (ToolStripMenuItem subItem in menu.DropDownItems)
+                    // Drop-down items are taken the same way; a ToolStripSeparator is skipped.
+                    foreach (ToolStripItem subItem in menu.DropDownItems)
                     {
-                        Loading(subItem, resources);
+                        Loading(subItem as ToolStripMenuItem, resources);
                     }
                 }
 
