@@ -551,7 +551,7 @@ namespace ChargeMaster3
             batt_message_notexist = "ファイル\u3000オワッテ\u3000ナイ";
             batt_message_fileErr = "ファイルエラー";
 
-            batt_print_title_WELMERA = "WELMERA BD350 电池放电器和分析仪 - 测试总结报告";
+            batt_print_title_WELMERA = "WELMERA BD350 Battery Discharger & Analyzer - Test Summary Report";
             batt_print_title_Valdania_JP = "VALDANIA AD350 Battery Discharger &Analyzer - Test Summary Report";
             batt_print_title_Selvavo = "SELVAVO GSD350C Battery Discharger &Analyzer - Test Summary Report";
             batt_print_info = new[] { "Description:", "Started At:", "DisCharge Rate:", "Starting Voltage:", "Ending Voltage:", "Total Time:", "Tested Battery Capacity:", "Tested Battery Energy:" };
@@ -600,9 +600,11 @@ namespace ChargeMaster3
             updata_notConn_str = "キキ ガ ミセツゾク";
             updata_load_failed_str = "ファイル ミ ロード";
             updata_errHex = "エラーHEX";
-            // The preset program title and cell strings are not set here, so they keep whatever
-            // the language chosen before last set them.
             updata_hexLenErr = "HEX Dataエラー";
+            program_Title = new[] { "Program  1: ", "Program  2: ", "Program  3: ", "Program  4: ", "Program  5: ", "Program  6: ", "Program  7: ", "Program  8: ", "Program  9: ", "Program 10: ", "Program 11: ", "Program 12: ", "Program 13: ", "Program 14: ", "Program 15: ", "Program 16: ", "Program 17: ", "Program 18: ", "Program 19: ", "Program 20: " };
+            program_cell_str = " Cell";
+            program_cells_str = " Cells";
+            program_S_str = "S  ";
             //图片资源
             image_No_Device = ResourceImage.No_Device_JP;
             battery_Analyzer_img_01 = ResourceImage.battery_analyzer_01_JP;
