@@ -28,7 +28,7 @@ namespace ChargeMaster3
             // This copy already counts as one process under its own name, so "> 1" means a second
             // copy of this edition; for the editions checked with "!= 0", any running instance
             // blocks the start.
-            if ((thisproc1.Length > 1) || (thisproc2.Length != 0) || (thisproc3.Length != 0) || (thisproc4.Length != 0) || (thisproc5.Length > 1) || (thisproc6.Length > 1))
+            if ((thisproc1.Length > 1) || (thisproc2.Length != 0) || (thisproc3.Length != 0) || (thisproc4.Length != 0) || (thisproc5.Length != 0) || (thisproc6.Length != 0))
             {
                 MessageBox.Show("Charger Master is running!", "Charger Master");
                 // Exit is called before any message loop exists, so Main simply returns and the
