@@ -2207,7 +2207,7 @@ namespace ChargeMaster3
             {
                 return;
             }
-            if (json != "[]")
+            if (json != "[]" && roots != null)
             {
                 foreach (FirmwareRoot root in roots)
                 {

@@ -137,7 +137,7 @@ namespace ChargeMaster3
                 label_Firmware.Text = Language_String.sys_updata_netERR_str;
                 return;
             }
-            float version = roots.Length > 0 ? (float)Convert.ToDouble(roots[0].version, System.Globalization.CultureInfo.InvariantCulture) : 0;
+            float version = roots != null && roots.Length > 0 ? (float)Convert.ToDouble(roots[0].version, System.Globalization.CultureInfo.InvariantCulture) : 0;
             if (version <= Machine_info.software_version)
             {
                 label_Firmware.Text = Language_String.sys_updata_updated_str;

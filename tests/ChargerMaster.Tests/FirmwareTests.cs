@@ -65,7 +65,7 @@ namespace ChargeMaster3.Tests
         }
 
         [Fact]
-        public void The_firmware_list_is_asked_for_over_https_and_an_answer_that_is_not_json_is_a_failed_check()
+        public void The_firmware_list_is_asked_for_over_https_and_an_answer_that_is_not_json_is_a_failed_check_and_null_lists_none()
         {
             Properties.Settings.Default.Reload();
             using (App.WrongServer server = new App.WrongServer("<html>Service unavailable</html>"))
@@ -84,6 +84,19 @@ namespace ChargeMaster3.Tests
                 app.Click(app.Main.label_SystemMain);
                 app.Click(page.button_CheckVersion);
                 app.WaitFor(() => page.label_Firmware.Text == "Failed,Check network connection!", "the failed check");
+
+                // An answer of null lists no firmware, at the connection and at the check.
+                server.Dispose();
+                using (App.WrongServer none = new App.WrongServer("null"))
+                {
+                    app.Attach(null);
+                    app.WaitFor(() => !ChargeData.DeviceFounded, "the charger to go");
+                    app.Attach("100182 1.50");
+                    App.Until(() => none.Requests.FirstOrDefault(r => r.StartsWith("GET http://upgrade.")), "the firmware check on null");
+                    app.Click(app.Main.label_SystemMain);
+                    app.Click(page.button_CheckVersion);
+                    app.WaitFor(() => page.label_Firmware.Text == "Current Version is Updated", "no firmware on null");
+                }
                 Assert.False(app.Ended);
             }
         }
