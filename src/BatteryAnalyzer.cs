@@ -85,7 +85,7 @@ namespace ChargeMaster3
                 ChargeData.Cells[0] = (int)numericUpDown_Cells.Value;
                 ChargeData.Mode[0] = discharge_mode;
                 ChargeData.dCur[0] = (int)(numericUpDown_Current.Value * 1000);
-                ChargeData.soldId = 0;
+                ChargeData.slotId = 0;
                 ChargeData.bcharge[0] = true;
                 ChargeData.StartCharge = true;
                 textBox_statusStr.ForeColor = Color.Black;
@@ -94,7 +94,7 @@ namespace ChargeMaster3
             }
             else
             {
-                ChargeData.soldId = 0;
+                ChargeData.slotId = 0;
                 ChargeData.StopCharge = true;
                 ChargeData.bcharge[0] = false;
                 pictureBox_start.Image = ResourceImage.start_test;

@@ -88,7 +88,7 @@ namespace ChargeMaster3
         public static bool GetSetingValue = false;         //  从缓存中获取数据标志
         public static bool StartCharge = false;            //  开始充电标志
         public static bool StopCharge = false;             //  停止充电标志
-        public static int soldId = 0;
+        public static int slotId = 0;
         public static int sendCmdStatus = 0;               //  发送命令状态
         static public bool waitAck = false;                 // 等待确认指令
         static public bool waitAck2 = false;                 // 等待确认指令

@@ -82,13 +82,13 @@ namespace ChargeMaster3
         }
 
         /// <summary>
-        /// 开始/停止充电: timer1 of MainWindow sends START or STOP for port soldId and polls the
+        /// 开始/停止充电: timer1 of MainWindow sends START or STOP for port slotId and polls the
         /// charge data of every port whose bcharge is set.
         /// </summary>
         private void button_Start_Click(object sender, EventArgs e)
         {
             int port = Array.IndexOf(button_start, sender);
-            ChargeData.soldId = port;
+            ChargeData.slotId = port;
             if (ChargeData.bcharge[port] == false)
             {
                 ChargeData.bcharge[port] = true;

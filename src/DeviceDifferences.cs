@@ -23,7 +23,7 @@ namespace ChargeMaster3
         /// its default to lie within its bounds, and the initial values equal those for 100182
         /// except where noted.
         /// </summary>
-        public static int port_totol =2;
+        public static int port_total =2;
         public static int LiXX_cells = 2;
         public static int LiXX_cells_max = 6;
         public static int LiXX_cells_mini = 1;
@@ -94,7 +94,7 @@ namespace ChargeMaster3
             switch (Machine_info.core_type)
             {
                 case "100182":
-                    port_totol = 2;
+                    port_total = 2;
                     LiXX_cells = 2;
                     LiXX_cells_max = 6;
                     LiXX_cells_mini = 1;
@@ -169,7 +169,7 @@ namespace ChargeMaster3
                     EndDV_list = temp;
                     break;
                 case "100196":
-                    port_totol = 2;
+                    port_total = 2;
                     LiXX_cells = 2;
                     LiXX_cells_max = 6;
                     LiXX_cells_mini = 1;
@@ -233,7 +233,7 @@ namespace ChargeMaster3
                 case "100197":
                     // This is the only model with four ports. 100202 has one, and the others have
                     // two.
-                    port_totol = 4;
+                    port_total = 4;
                     LiXX_cells = 2;
                     LiXX_cells_max = 6;
                     LiXX_cells_mini = 1;
@@ -296,7 +296,7 @@ namespace ChargeMaster3
                     EndDV_list = temp;
                     break;
                 case "100199":
-                    port_totol = 2;
+                    port_total = 2;
                     LiXX_cells = 2;
                     LiXX_cells_max = 6;
                     LiXX_cells_mini = 1;
@@ -351,7 +351,7 @@ namespace ChargeMaster3
                     EndDV_list = temp;
                     break;
                 case "100202":
-                    port_totol = 1;
+                    port_total = 1;
                     LiXX_cells = 2;
                     LiXX_cells_max = 6;
                     LiXX_cells_mini = 1;
@@ -408,7 +408,7 @@ namespace ChargeMaster3
                     EndDV_list = temp;
                     break;
                 case "100203":
-                    port_totol = 2;
+                    port_total = 2;
                     LiXX_cells = 2;
                     LiXX_cells_max = 6;
                     LiXX_cells_mini = 1;

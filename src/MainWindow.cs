@@ -90,7 +90,7 @@ namespace ChargeMaster3
         private int slot_id = 0;              //获取数据的通道
 
         #endregion
-        Boolean[] bfisrt_packet = new Boolean[4];
+        Boolean[] bfirst_packet = new Boolean[4];
         #region 设备连接和获取数据定义定义
         private Boolean bSetting_system_data = false;
         private int conn_flag = 0;
@@ -183,7 +183,7 @@ namespace ChargeMaster3
             chgForm = new ChargeWindow();
             sysForm = new SystemWindow();
             proForm = new ProgramWindow();
-            proForm.programslect += new ProgramStatrt(this.proForm_programslect);
+            proForm.programselect += new ProgramStart(this.proForm_programselect);
             helpForm = new HelpWindow();
             panel_Main.Controls.Clear();
             battForm.TopLevel = false;
@@ -307,7 +307,7 @@ namespace ChargeMaster3
         #region 弹窗的选择定义
 
 
-        private void proForm_programslect(Boolean start)
+        private void proForm_programselect(Boolean start)
         {
             chgForm.update_setting_button(0);
             chgForm.update_setting_button(1);
@@ -528,7 +528,7 @@ namespace ChargeMaster3
             }
         }
 
-        public bool Send_USB_CMD(int Solt, byte CMD)
+        public bool Send_USB_CMD(int slot, byte CMD)
         {
             int j = 0;
  
@@ -540,43 +540,43 @@ namespace ChargeMaster3
             outPacket[j++] = UART_DATA_START;
             outPacket[j++] = 0;
             outPacket[j++] = CMD;
-            outPacket[j++] = (byte)(1 << Solt);
+            outPacket[j++] = (byte)(1 << slot);
    
             switch (CMD)
             {
                 case CMD_PHONE_TO_MCU_START_CHARGER:
                     {
                         byte temp;
-                        int Type = ChargeData.Type[Solt];
+                        int Type = ChargeData.Type[slot];
                         
-                        outPacket[j++] = (byte)ChargeData.Type[Solt];
-                        outPacket[j++] = (byte)ChargeData.Cells[Solt];
-                        temp = (byte)ChargeData.Mode[Solt];
+                        outPacket[j++] = (byte)ChargeData.Type[slot];
+                        outPacket[j++] = (byte)ChargeData.Cells[slot];
+                        temp = (byte)ChargeData.Mode[slot];
                         if (Type < 4)
                             outPacket[j++] = (byte)(LIPO_TYPE_MATCH[temp]);
                         else if (Type >= 4 && Type <= 5)
                             outPacket[j++] = (byte)(NIMH_TYPE_MATCH[temp]);
                         else
                             outPacket[j++] = (byte)(PB_TYPE_MATCH[temp]);
-                        outPacket[j++] = (byte)((ChargeData.Cur[Solt] / 100) % 256);
-                        outPacket[j++] = (byte)((ChargeData.dCur[Solt] / 100) % 256);
-                        outPacket[j++] = (byte)((DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] / 256));
-                        outPacket[j++] = (byte)((DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] % 256));
+                        outPacket[j++] = (byte)((ChargeData.Cur[slot] / 100) % 256);
+                        outPacket[j++] = (byte)((ChargeData.dCur[slot] / 100) % 256);
+                        outPacket[j++] = (byte)((DeviceDifferences.EndDV_list[ChargeData.Type[slot]][1] / 256));
+                        outPacket[j++] = (byte)((DeviceDifferences.EndDV_list[ChargeData.Type[slot]][1] % 256));
                         if (DeviceDifferences.EndCV_list[6][1] > 2450)
                             DeviceDifferences.EndCV_list[6][1] = 2400;
-                        outPacket[j++] = (byte)Math.Abs((DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] / 256));
-                        outPacket[j++] = (byte)Math.Abs((DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] % 256));
-                        if (ChargeData.Mode[Solt] >= 1 && (ChargeData.Type[Solt] == 4 || ChargeData.Type[Solt] == 5))
+                        outPacket[j++] = (byte)Math.Abs((DeviceDifferences.EndCV_list[ChargeData.Type[slot]][1] / 256));
+                        outPacket[j++] = (byte)Math.Abs((DeviceDifferences.EndCV_list[ChargeData.Type[slot]][1] % 256));
+                        if (ChargeData.Mode[slot] >= 1 && (ChargeData.Type[slot] == 4 || ChargeData.Type[slot] == 5))
                         {
-                            if (ChargeData.Mode[Solt] == 1)//RPeak
+                            if (ChargeData.Mode[slot] == 1)//RPeak
                             {
-                                outPacket[j++] = (byte)ChargeData.RPeak_Count[Solt];
+                                outPacket[j++] = (byte)ChargeData.RPeak_Count[slot];
                                 outPacket[j++] = (byte)(0);
                             }
-                            else if (ChargeData.Mode[Solt] == 2 || ChargeData.Mode[Solt] == 3)//CDisce CyCle && Cycle
+                            else if (ChargeData.Mode[slot] == 2 || ChargeData.Mode[slot] == 3)//CDisce CyCle && Cycle
                             {
                                 outPacket[j++] = (byte)(ChargeData.advCycway);
-                                outPacket[j++] = (byte)ChargeData.Cycle_Count[Solt];
+                                outPacket[j++] = (byte)ChargeData.Cycle_Count[slot];
                             }
                             else//discharge & cl
                             {
@@ -584,10 +584,10 @@ namespace ChargeMaster3
                                 outPacket[j++] = (byte)(0);
                             }
                         }
-                        else if (ChargeData.Type[Solt] < 4 && (OEM_Info.oem == OEM_Item.Valdania_US || OEM_Info.oem == OEM_Item.Valdania_JP))
+                        else if (ChargeData.Type[slot] < 4 && (OEM_Info.oem == OEM_Item.Valdania_US || OEM_Info.oem == OEM_Item.Valdania_JP))
                         {
                             outPacket[j++] = (byte)(0);
-                            outPacket[j++] = (byte)ChargeData.Cycle_Count[Solt];
+                            outPacket[j++] = (byte)ChargeData.Cycle_Count[slot];
                         }
                         else
                         {
@@ -599,20 +599,20 @@ namespace ChargeMaster3
                         outPacket[j++] = (byte)(ChargeData.advTrick % 256);
                         if (DeviceDifferences.models.Contains(Machine_info.core_type))
                         {
-                            outPacket[j++] = (byte)(ChargeData.Cur[Solt] / 100 / 256);
-                            outPacket[j++] = (byte)(ChargeData.dCur[Solt] / 100 / 256);
+                            outPacket[j++] = (byte)(ChargeData.Cur[slot] / 100 / 256);
+                            outPacket[j++] = (byte)(ChargeData.dCur[slot] / 100 / 256);
                         }
                         else
                         {
-                        outPacket[j++] = (byte)ChargeData.Cycle_Delay[Solt];
-                        outPacket[j++] = (byte)ChargeData.Peak_Sense[Solt];                        
+                        outPacket[j++] = (byte)ChargeData.Cycle_Delay[slot];
+                        outPacket[j++] = (byte)ChargeData.Peak_Sense[slot];                        
                         }
                         String value = "电池类型：" + outPacket[5].ToString() + "\r\n" + "电池节数：" + outPacket[6].ToString() + "\r\n" +
                                        "模式：" + outPacket[7].ToString() + "\r\n" + "循环：" + ((outPacket[14] == 0) ? "C>D" : "D>C") + outPacket[15].ToString() + "次\r\n" +
                                        "充电电流：" + (outPacket[18] * 256 + outPacket[8]).ToString() + "\r\n" +
                                        "放电电流：" + (outPacket[19] * 256 + outPacket[9]).ToString() + "\r\n" +
-                                       "单节放电截止电压：" + DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1].ToString() + "\r\n" +
-                                       "单节充电截止电压：" + DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1].ToString() + "\r\n";
+                                       "单节放电截止电压：" + DeviceDifferences.EndDV_list[ChargeData.Type[slot]][1].ToString() + "\r\n" +
+                                       "单节充电截止电压：" + DeviceDifferences.EndCV_list[ChargeData.Type[slot]][1].ToString() + "\r\n";
                         textBox_testInfo.Text = ""; textBox_testInfo.Text += value + "\r\n";
 
 
@@ -626,18 +626,18 @@ namespace ChargeMaster3
                     break;
                 case CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE://写系统参数
 
-                    outPacket[j++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
-                    outPacket[j++] = (byte)(ChargeData.Sys_bBuzzer[Solt]);
-                    outPacket[j++] = (byte)(ChargeData.Sys_bCapCut[Solt]);
-                    outPacket[j++] = (byte)(ChargeData.Sys_bTimeCut[Solt]);
-                    outPacket[j++] = (byte)(ChargeData.Sys_CutCap[Solt] / 256);
-                    outPacket[j++] = (byte)(ChargeData.Sys_CutCap[Solt] % 256);
-                    outPacket[j++] = (byte)(ChargeData.Sys_CutTime[Solt] / 256);
-                    outPacket[j++] = (byte)(ChargeData.Sys_CutTime[Solt] % 256);
-                    outPacket[j++] = (byte)(ChargeData.Sys_CutTem[Solt]);
-                    outPacket[j++] = (byte)(ChargeData.Sys_RestTime[Solt]);
-                    outPacket[j++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
-                    outPacket[j++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
+                    outPacket[j++] = (byte)ChargeData.Sys_bKeyBeep[slot];
+                    outPacket[j++] = (byte)(ChargeData.Sys_bBuzzer[slot]);
+                    outPacket[j++] = (byte)(ChargeData.Sys_bCapCut[slot]);
+                    outPacket[j++] = (byte)(ChargeData.Sys_bTimeCut[slot]);
+                    outPacket[j++] = (byte)(ChargeData.Sys_CutCap[slot] / 256);
+                    outPacket[j++] = (byte)(ChargeData.Sys_CutCap[slot] % 256);
+                    outPacket[j++] = (byte)(ChargeData.Sys_CutTime[slot] / 256);
+                    outPacket[j++] = (byte)(ChargeData.Sys_CutTime[slot] % 256);
+                    outPacket[j++] = (byte)(ChargeData.Sys_CutTem[slot]);
+                    outPacket[j++] = (byte)(ChargeData.Sys_RestTime[slot]);
+                    outPacket[j++] = (byte)(ChargeData.Sys_DC_Min[slot] / 256);
+                    outPacket[j++] = (byte)(ChargeData.Sys_DC_Min[slot] % 256);
                     break;
                 case CMD_PHONE_TO_MCU_TAKE_DATA:
                     break;
@@ -698,7 +698,7 @@ namespace ChargeMaster3
                 {
                     bSetting_system_data = true;
 
-                    sol = Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
+                    sol = Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
                     waitAck = true;
                     ChargeData.WriteSetingValue = false;
                 }
@@ -706,27 +706,27 @@ namespace ChargeMaster3
                 {
                     ChargeData.StartCharge = false;
                     waitAck = true;
-                    sol = Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_START_CHARGER);//Start Cmd
+                    sol = Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_START_CHARGER);//Start Cmd
 
                     //已使用时间清零。
-                    disTime[ChargeData.soldId] = 0;
-                    advTime[ChargeData.soldId] = 0;
-                    lastTime[ChargeData.soldId] = 0;
-                    work_time[ChargeData.soldId] = 0;
-                    ChargeData.wh[ChargeData.soldId] = 0;
-                    ChargeData.last_time[ChargeData.soldId] = 0;
-                    chgForm.ClearList(ChargeData.soldId);
-                    set_batt_info_label(ChargeData.soldId, 1);
-                    bfisrt_packet[ChargeData.soldId] = true;
+                    disTime[ChargeData.slotId] = 0;
+                    advTime[ChargeData.slotId] = 0;
+                    lastTime[ChargeData.slotId] = 0;
+                    work_time[ChargeData.slotId] = 0;
+                    ChargeData.wh[ChargeData.slotId] = 0;
+                    ChargeData.last_time[ChargeData.slotId] = 0;
+                    chgForm.ClearList(ChargeData.slotId);
+                    set_batt_info_label(ChargeData.slotId, 1);
+                    bfirst_packet[ChargeData.slotId] = true;
                     yPoint[0] = 0;
-                    yPoint[1] = ((double)Voltage[ChargeData.soldId]) / 1000.0f;
+                    yPoint[1] = ((double)Voltage[ChargeData.slotId]) / 1000.0f;
                 }
                 else if (ChargeData.StopCharge)
                 {
                     waitAck = true;
                     ChargeData.StopCharge = false;
-                    sol = Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_STOP_CHARGER);//停止
-                    set_batt_info_label(ChargeData.soldId, 0);
+                    sol = Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_STOP_CHARGER);//停止
+                    set_batt_info_label(ChargeData.slotId, 0);
                 }
                 else if (ChargeData.bcharge[slot_id])
                 {
@@ -841,7 +841,7 @@ namespace ChargeMaster3
                                 if (ChargeMainChecked == true)
                                     Get_B6DUO_ChargeInfo(checkid);
                                 else if (BatteryAnalyzerChecked == true)
-                                    Get_BattAnalyzer_Date(checkid);
+                                    Get_BattAnalyzer_Data(checkid);
                             }
                             break;
                         default:
@@ -856,7 +856,7 @@ namespace ChargeMaster3
         private Boolean SystemMainChecked = false;
         private Boolean ProgramMainChecked = false;
         private Boolean HelpMainChecked = false;
-        private void Get_BattAnalyzer_Date(int id)
+        private void Get_BattAnalyzer_Data(int id)
         {
             Boolean done = false;
             int bWork = inPacket[5];
@@ -1308,10 +1308,10 @@ namespace ChargeMaster3
         {
             if (Machine_info.core_type == "" || Machine_info.core_type == null)
             {
-                DeviceDifferences.port_totol = 1;
+                DeviceDifferences.port_total = 1;
             }
 
-            switch (DeviceDifferences.port_totol)
+            switch (DeviceDifferences.port_total)
             {
                 case 1:
                     sysForm.radioButton1.Visible = true;

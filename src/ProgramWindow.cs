@@ -18,7 +18,7 @@ namespace ChargeMaster3
         /// Raised with true after the selected program has been copied into ChargeData for the
         /// chosen channels.
         /// </summary>
-        public event ProgramStatrt programslect;
+        public event ProgramStart programselect;
 
         /// <summary>
         /// One selection dialog per window. Get_Program_Selection is read as a channel bitmask,
@@ -50,7 +50,7 @@ namespace ChargeMaster3
         /// Record loaded into the editor by button1_Click. Save writes the controls back to this
         /// slot, not to the current list selection.
         /// </summary>
-        int SlectItem = 0; 
+        int SelectItem = 0; 
 
         /// <summary>
         /// Read once per process. If TEMP is unset, the null concatenates as an empty string and
@@ -258,18 +258,18 @@ namespace ChargeMaster3
             if ((index > 20) || (index < 0)) return;
 
             // Field 0 is never written here, so it keeps the value read from the file.
-            Buffer1[SlectItem][1] = comboBox_Battype.SelectedIndex.ToString();
-            Buffer1[SlectItem][2] = comboBox_ChargeMode.SelectedIndex.ToString();
-            Buffer1[SlectItem][3] = comboBox_CycMode.SelectedIndex.ToString();
-            Buffer1[SlectItem][4] = colorSlider_Cells.Value.ToString();
-            Buffer1[SlectItem][5] = colorSlider_ChargeCurrent.Value.ToString();
-            Buffer1[SlectItem][6] = colorSlider_Dischgcur.Value.ToString();
-            Buffer1[SlectItem][7] = colorSlider_Endvol.Value.ToString();
-            Buffer1[SlectItem][8] = colorSlider_Disendvol.Value.ToString();
-            Buffer1[SlectItem][9] = colorSlider_Cycles.Value.ToString();
-            Buffer1[SlectItem][10] = colorSlider_Repeak.Value.ToString();
-            Buffer1[SlectItem][11] = colorSlider_Trickle.Value.ToString();
-            Buffer1[SlectItem][12] = colorSlider_Dpeak.Value.ToString();
+            Buffer1[SelectItem][1] = comboBox_Battype.SelectedIndex.ToString();
+            Buffer1[SelectItem][2] = comboBox_ChargeMode.SelectedIndex.ToString();
+            Buffer1[SelectItem][3] = comboBox_CycMode.SelectedIndex.ToString();
+            Buffer1[SelectItem][4] = colorSlider_Cells.Value.ToString();
+            Buffer1[SelectItem][5] = colorSlider_ChargeCurrent.Value.ToString();
+            Buffer1[SelectItem][6] = colorSlider_Dischgcur.Value.ToString();
+            Buffer1[SelectItem][7] = colorSlider_Endvol.Value.ToString();
+            Buffer1[SelectItem][8] = colorSlider_Disendvol.Value.ToString();
+            Buffer1[SelectItem][9] = colorSlider_Cycles.Value.ToString();
+            Buffer1[SelectItem][10] = colorSlider_Repeak.Value.ToString();
+            Buffer1[SelectItem][11] = colorSlider_Trickle.Value.ToString();
+            Buffer1[SelectItem][12] = colorSlider_Dpeak.Value.ToString();
 
             ProgramBuffer = "";
             
@@ -383,7 +383,7 @@ namespace ChargeMaster3
             int index = listBox_store.SelectedIndex;
 
             if ((index > 20) || (index < 0)) return;
-            SlectItem = index;
+            SelectItem = index;
             // Names come from Language_String, not from the file. The box is read-only.
             textBox_Name.Text = Language_String.program_Title[index];
             
@@ -749,7 +749,7 @@ namespace ChargeMaster3
 
             }
 
-            programslect(true);
+            programselect(true);
         }
 
         private void ProgramWindow_Load(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace ChargeMaster3
             for (int i = 0; i < 4; i++)
             {
                 port[i].Text = Language_String.chgSeting_port_str[i];
-                port[i].Visible = i < DeviceDifferences.port_totol;
+                port[i].Visible = i < DeviceDifferences.port_total;
                 port[i].Checked = false;
             }
             if (ShowDialog() != DialogResult.OK)

@@ -77,7 +77,7 @@ namespace ChargeMaster3
             ChargeData.Sys_CutTem[port] = (int)numeric_cuttem.Value;
             ChargeData.Sys_RestTime[port] = (int)numericUpDown_RestTime.Value;
             ChargeData.Sys_DC_Min[port] = (int)(numericUpDown_DCMin.Value * 1000);
-            ChargeData.soldId = port;
+            ChargeData.slotId = port;
             ChargeData.WriteSetingValue = true;
         }
 

@@ -3,5 +3,5 @@ namespace ChargeMaster3
     /// <summary>
     /// Raised by ProgramWindow after a stored program was copied into ChargeData.
     /// </summary>
-    public delegate void ProgramStatrt(System.Boolean start);
+    public delegate void ProgramStart(System.Boolean start);
 }
