@@ -536,7 +536,7 @@ namespace ChargeMaster3
             {
                 return false;
             }
-            outPacket[j++] = (byte)product_ID;
+            outPacket[j++] = product_ID;
             outPacket[j++] = UART_DATA_START;
             outPacket[j++] = 0;
             outPacket[j++] = CMD;
@@ -571,7 +571,7 @@ namespace ChargeMaster3
                             if (ChargeData.Mode[slot] == 1)//RPeak
                             {
                                 outPacket[j++] = (byte)ChargeData.RPeak_Count[slot];
-                                outPacket[j++] = (byte)(0);
+                                outPacket[j++] = 0;
                             }
                             else if (ChargeData.Mode[slot] == 2 || ChargeData.Mode[slot] == 3)//CDisce CyCle && Cycle
                             {
@@ -580,19 +580,19 @@ namespace ChargeMaster3
                             }
                             else//discharge & cl
                             {
-                                outPacket[j++] = (byte)(0);
-                                outPacket[j++] = (byte)(0);
+                                outPacket[j++] = 0;
+                                outPacket[j++] = 0;
                             }
                         }
                         else if (ChargeData.Type[slot] < 4 && (OEM_Info.oem == OEM_Item.Valdania_US || OEM_Info.oem == OEM_Item.Valdania_JP))
                         {
-                            outPacket[j++] = (byte)(0);
+                            outPacket[j++] = 0;
                             outPacket[j++] = (byte)ChargeData.Cycle_Count[slot];
                         }
                         else
                         {
-                            outPacket[j++] = (byte)(0);
-                            outPacket[j++] = (byte)(0);
+                            outPacket[j++] = 0;
+                            outPacket[j++] = 0;
                         }
 
                         outPacket[j++] = (byte)(ChargeData.advTrick / 256);
@@ -656,7 +656,6 @@ namespace ChargeMaster3
 
         private void timer1_Tick(object sender, System.EventArgs e)
         {
-            Boolean sol = false;
             if (ChargeData.sendCmdStatus == 0)
             {
                 chgForm.set_button_start_disable();
@@ -698,7 +697,7 @@ namespace ChargeMaster3
                 {
                     bSetting_system_data = true;
 
-                    sol = Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
+                    Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
                     waitAck = true;
                     ChargeData.WriteSetingValue = false;
                 }
@@ -706,7 +705,7 @@ namespace ChargeMaster3
                 {
                     ChargeData.StartCharge = false;
                     waitAck = true;
-                    sol = Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_START_CHARGER);//Start Cmd
+                    Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_START_CHARGER);//Start Cmd
 
                     //已使用时间清零。
                     disTime[ChargeData.slotId] = 0;
@@ -725,12 +724,12 @@ namespace ChargeMaster3
                 {
                     waitAck = true;
                     ChargeData.StopCharge = false;
-                    sol = Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_STOP_CHARGER);//停止
+                    Send_USB_CMD(ChargeData.slotId, CMD_PHONE_TO_MCU_STOP_CHARGER);//停止
                     set_batt_info_label(ChargeData.slotId, 0);
                 }
                 else if (ChargeData.bcharge[slot_id])
                 {
-                    sol = Send_USB_CMD(slot_id, CMD_PHONE_TO_MCU_TAKE_DATA);//充电数据
+                    Send_USB_CMD(slot_id, CMD_PHONE_TO_MCU_TAKE_DATA);//充电数据
                     waitAck = true;
                 }
                 else
@@ -742,7 +741,7 @@ namespace ChargeMaster3
                         {
                             chgForm.set_button_start_enable();
                         }
-                        sol = Send_USB_CMD(slot_id, CMD_PHONE_TO_MCU_SYSTEM_FEED);//查询系统参数
+                        Send_USB_CMD(slot_id, CMD_PHONE_TO_MCU_SYSTEM_FEED);//查询系统参数
                         waitAck = true;
                     }
                 }
@@ -915,8 +914,8 @@ namespace ChargeMaster3
                 {
                     yPoint[0] = ((double)Current[id]) / 1000.0f;
                     yPoint[1] = ((double)Voltage[id]) / 1000.0f;
-                    yPoint[2] = ((double)Batt_Tem[id]);
-                    yPoint[3] = ((double)Caps[id]);
+                    yPoint[2] = Batt_Tem[id];
+                    yPoint[3] = Caps[id];
 
                     if (lastTime[id] > work_time[id])
                     {
@@ -926,9 +925,9 @@ namespace ChargeMaster3
                     lastTime[id] = work_time[id];
 
                     battForm.textBox_V.Text = (((double)Voltage[id]) / 1000.0f).ToString("0.00");
-                    battForm.textBox_A.Text = (((double)Current[id]) / 1000.0f).ToString("0.00"); ;
+                    battForm.textBox_A.Text = (((double)Current[id]) / 1000.0f).ToString("0.00");
                     battForm.textBox_W.Text = ((((double)Voltage[id]) / 1000.0f) * (((double)Current[id]) / 1000.0f)).ToString("0.00");
-                    battForm.textBox_sec.Text = TimeSpan.FromSeconds((double)work_time[id]).ToString();
+                    battForm.textBox_sec.Text = TimeSpan.FromSeconds(work_time[id]).ToString();
                     if (bWork == 1)
                     {
                         done = false;
@@ -1275,13 +1274,12 @@ namespace ChargeMaster3
 
             byte vk = 0;
             string s = "";
-            float dv = 1.0f;
             Machine_info.core_type = System.Text.Encoding.ASCII.GetString(inPacket, 6, 6);
             Machine_info.upgrade_type = inPacket[12];
-            Machine_info.is_encrypt = (inPacket[13] == 1 ? true : false);
+            Machine_info.is_encrypt = inPacket[13] == 1;
             Machine_info.customer_id = inPacket[14] * 256 + inPacket[15];
             Machine_info.language_id = inPacket[16];
-            Machine_info.software_version = inPacket[17] * dv + inPacket[18] * dv / 100.0f;
+            Machine_info.software_version = inPacket[17] + inPacket[18] / 100.0f;
 
             Machine_info.hardware_version = inPacket[19];
             Machine_info.reserved = inPacket[20];
@@ -1649,8 +1647,8 @@ namespace ChargeMaster3
                 {
                     yPoint[0] = ((double)Current[id]) / 1000.0f;
                     yPoint[1] = ((double)Voltage[id]) / 1000.0f;
-                    yPoint[2] = ((double)Batt_Tem[id]);
-                    yPoint[3] = ((double)Caps[id]);
+                    yPoint[2] = Batt_Tem[id];
+                    yPoint[3] = Caps[id];
 
                     if (lastTime[id] > work_time[id])
                     {
@@ -1684,7 +1682,7 @@ namespace ChargeMaster3
                         disTime[id] = work_time[id] + advTime[id];
                         lastTime[id] = work_time[id];
 
-                        label_time[id].Text = TimeSpan.FromSeconds((double)work_time[id]).ToString();
+                        label_time[id].Text = TimeSpan.FromSeconds(work_time[id]).ToString();
                         label_current[id].Text = ((Current[id] / 10) / 100.0f).ToString("0.00") + "A";
                         label_voltage[id].Text = ((Voltage[id] / 10) / 100.0f).ToString("0.00") + "V";
                         label_wattage[id].Text = ((Current[id] * Voltage[id] / 1000 / 10) / 100.0f).ToString("0.00") + "W";

@@ -221,9 +221,6 @@ namespace ChargeMaster3
             else if (control is Button)
             {
                 resources.ApplyResources(control, control.Name);
-                Button Button1 = (Button)control;
-                resources.ApplyResources(Button1, Button1.Name);
-
             }
 
             // Children get their resources applied here before the recursive call, which is why
@@ -240,11 +237,10 @@ namespace ChargeMaster3
             if (item != null)
             {
                 resources.ApplyResources(item, item.Name);
-                ToolStripMenuItem menu = (ToolStripMenuItem)item;
-                if (menu.DropDownItems.Count > 0)
+                if (item.DropDownItems.Count > 0)
                 {
                     // Drop-down items are taken the same way; a ToolStripSeparator is skipped.
-                    foreach (ToolStripItem subItem in menu.DropDownItems)
+                    foreach (ToolStripItem subItem in item.DropDownItems)
                     {
                         Loading(subItem as ToolStripMenuItem, resources);
                     }

@@ -108,8 +108,7 @@ namespace ChargeMaster3
 
             for (int i = 0; i < 20; i++)
             {
-                Buffer1[i] = new string[13];
-                    Buffer1[i] = Buffer[i].Split(',');
+                Buffer1[i] = Buffer[i].Split(',');
             }
             for (int i = 0; i < 20; i++)
             {
@@ -142,7 +141,7 @@ namespace ChargeMaster3
                         break;
 
                 }
-                ListStr[i] += "\t" + Buffer1[i][4].ToString() + Language_String.program_S_str;
+                ListStr[i] += "\t" + Buffer1[i][4] + Language_String.program_S_str;
                 ch = false; disch = false;
 
                 // Types 0-3 use the Li mode names, 4-5 the Ni names and 6 the Pb names. The
@@ -572,54 +571,54 @@ namespace ChargeMaster3
                         // widened first so the default is accepted before narrowing.
                         colorSlider_Endvol.Maximum = 500;
                         colorSlider_Endvol.Minimum = 0;
-                        colorSlider_Endvol.Value = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Endvol.Maximum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Endvol.Minimum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Endvol.Value = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Endvol.Maximum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Endvol.Minimum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10;
 
                         colorSlider_Disendvol.Maximum = 500;
                         colorSlider_Disendvol.Minimum = 0;
-                        colorSlider_Disendvol.Value = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Disendvol.Maximum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Disendvol.Minimum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Disendvol.Value = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Disendvol.Maximum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Disendvol.Minimum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10;
                         break;
                     case 1:
                         colorSlider_Endvol.Maximum = 500;
                         colorSlider_Endvol.Minimum = 0;
-                        colorSlider_Endvol.Value = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Endvol.Maximum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Endvol.Minimum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Endvol.Value = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Endvol.Maximum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Endvol.Minimum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10;
 
                         colorSlider_Disendvol.Maximum = 500;
                         colorSlider_Disendvol.Minimum = 0;
-                        colorSlider_Disendvol.Value = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Disendvol.Maximum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Disendvol.Minimum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Disendvol.Value = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Disendvol.Maximum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Disendvol.Minimum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10;
                         break;
                     case 2:
                         colorSlider_Endvol.Maximum = 500;
                         colorSlider_Endvol.Minimum = 0;
-                        colorSlider_Endvol.Value = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Endvol.Maximum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Endvol.Minimum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Endvol.Value = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Endvol.Maximum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Endvol.Minimum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10;
 
                         colorSlider_Disendvol.Maximum = 500;
                         colorSlider_Disendvol.Minimum = 0;
-                        colorSlider_Disendvol.Value = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Disendvol.Maximum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Disendvol.Minimum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Disendvol.Value = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Disendvol.Maximum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Disendvol.Minimum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10;
                         break;
                     case 3:
                         colorSlider_Endvol.Maximum = 500;
                         colorSlider_Endvol.Minimum = 0;
-                        colorSlider_Endvol.Value = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Endvol.Maximum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Endvol.Minimum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Endvol.Value = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Endvol.Maximum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Endvol.Minimum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10;
 
                         colorSlider_Disendvol.Maximum = 500;
                         colorSlider_Disendvol.Minimum = 0;
-                        colorSlider_Disendvol.Value = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                        colorSlider_Disendvol.Maximum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                        colorSlider_Disendvol.Minimum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                        colorSlider_Disendvol.Value = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                        colorSlider_Disendvol.Maximum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                        colorSlider_Disendvol.Minimum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10;
 
                         break;
 
@@ -652,9 +651,9 @@ namespace ChargeMaster3
 
                 colorSlider_Disendvol.Maximum = 500;
                 colorSlider_Disendvol.Minimum = 0;
-                colorSlider_Disendvol.Value = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                colorSlider_Disendvol.Maximum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                colorSlider_Disendvol.Minimum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                colorSlider_Disendvol.Value = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                colorSlider_Disendvol.Maximum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                colorSlider_Disendvol.Minimum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10;
                 
             }
             else if (comboBox_Battype.SelectedIndex == 6)
@@ -684,15 +683,15 @@ namespace ChargeMaster3
 
                 colorSlider_Endvol.Maximum = 500;
                 colorSlider_Endvol.Minimum = 0;
-                colorSlider_Endvol.Value = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                colorSlider_Endvol.Maximum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                colorSlider_Endvol.Minimum = (int)(DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                colorSlider_Endvol.Value = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                colorSlider_Endvol.Maximum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                colorSlider_Endvol.Minimum = DeviceDifferences.EndCV_list[comboBox_Battype.SelectedIndex][0] / 10;
 
                 colorSlider_Disendvol.Maximum = 500;
                 colorSlider_Disendvol.Minimum = 0;
-                colorSlider_Disendvol.Value = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10);
-                colorSlider_Disendvol.Maximum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10);
-                colorSlider_Disendvol.Minimum = (int)(DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10);
+                colorSlider_Disendvol.Value = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][1] / 10;
+                colorSlider_Disendvol.Maximum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][2] / 10;
+                colorSlider_Disendvol.Minimum = DeviceDifferences.EndDV_list[comboBox_Battype.SelectedIndex][0] / 10;
                 
             }
         }
