@@ -219,7 +219,6 @@ namespace ChargeMaster3
                 ChargeData.Sys_bBuzzer[i] = 1;
             }
             ChargeData.advTrick = 0;
-            ChargeData.advTrick = 0;
             ChargeData.advCycway = 0;
 
             timer1.Interval = 250;
@@ -2055,7 +2054,7 @@ namespace ChargeMaster3
                     Icon = ChargeMaster3.ResourceImage.Charger_Master_256;
                     label2.Text = "Charger Master";
                     Text = label2.Text;
-                    label_ver.Location = new Point(404 * 1, 15);
+                    label_ver.Location = new Point(404, 15);
                     DeviceDifferences.url_str = "http://www.charger-vendor.example";
                     DeviceDifferences.logoImg_01 = ResourceImage.WELMERA_Logo_01;
                     DeviceDifferences.logoImg_02 = ResourceImage.WELMERA_Logo_02;
@@ -2067,7 +2066,7 @@ namespace ChargeMaster3
                     Icon = ChargeMaster3.ResourceImage.ValdaniaJP_charger_master_256;
                     label2.Text = "Valdania Charge Master";
                     Text = label2.Text;
-                    label_ver.Location = new Point(455 * 1, 15);
+                    label_ver.Location = new Point(455, 15);
                     ForceUpdataProgram(21, DeviceDifferences.version);
                     DeviceDifferences.url_str = "https://reseller-jp.example";
                     DeviceDifferences.logoImg_01 = ResourceImage.Valdania_logo_01;
@@ -2080,7 +2079,7 @@ namespace ChargeMaster3
                     Icon = ChargeMaster3.ResourceImage.ValdaniaUS_ChargeMaster_256;
                     label2.Text = "Charge Master";
                     Text = label2.Text;
-                    label_ver.Location = new Point(404 * 1, 15);
+                    label_ver.Location = new Point(404, 15);
                     ForceUpdataProgram(22, DeviceDifferences.version);
                     DeviceDifferences.url_str = "https://www.reseller-us.example";
                     DeviceDifferences.logoImg_01 = ResourceImage.Valdania_logo_01;
@@ -2092,7 +2091,7 @@ namespace ChargeMaster3
                     Icon = ChargeMaster3.ResourceImage.Selvavo_icon_256;
                     label2.Text = "Cell Analyzer";
                     Text = label2.Text;
-                    label_ver.Location = new Point(404 * 1, 15);
+                    label_ver.Location = new Point(404, 15);
                     ForceUpdataProgram(23, DeviceDifferences.version);
                     DeviceDifferences.url_str = "https://www.reseller-three.example/";
                     DeviceDifferences.logoImg_01 = ResourceImage.Selvavo_Logo_01;
