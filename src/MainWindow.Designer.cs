@@ -148,10 +148,10 @@ namespace ChargeMaster3
             this.label_logo.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.label_logo, "label_logo");
             this.label_logo.Name = "label_logo";
-            this.label_logo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label1_MouseDown);
-            this.label_logo.MouseEnter += new System.EventHandler(this.label1_MouseEnter);
-            this.label_logo.MouseLeave += new System.EventHandler(this.label1_MouseLeave);
-            this.label_logo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label1_MouseUp);
+            this.label_logo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_logo_MouseDown);
+            this.label_logo.MouseEnter += new System.EventHandler(this.label_logo_MouseEnter);
+            this.label_logo.MouseLeave += new System.EventHandler(this.label_logo_MouseLeave);
+            this.label_logo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label_logo_MouseUp);
             // 
             // timer1
             // 
@@ -231,8 +231,8 @@ namespace ChargeMaster3
             this.Name = "MainWindow";
             this.Opacity = 0.99D;
             this.Load += new System.EventHandler(this.MainWindow_Load);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MainWindow_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MainWindow_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.product_pic)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_MachineType)).EndInit();
             this.ResumeLayout(false);

@@ -1707,13 +1707,13 @@ namespace ChargeMaster3
             }
         }
 
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void MainWindow_MouseDown(object sender, MouseEventArgs e)
         {
             formPoint = this.Location;
             mousePoint = Control.MousePosition;
         }
 
-        private void Form1_MouseMove(object sender, MouseEventArgs e)
+        private void MainWindow_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -1893,18 +1893,18 @@ namespace ChargeMaster3
                 label_HelpMain.Image = Language_String.help_img_01;
         }
 
-        private void label1_MouseEnter(object sender, EventArgs e)
+        private void label_logo_MouseEnter(object sender, EventArgs e)
         {
             label_logo.Image = DeviceDifferences.logoImg_02;
         }
 
-        private void label1_MouseLeave(object sender, EventArgs e)
+        private void label_logo_MouseLeave(object sender, EventArgs e)
         {
             label_logo.Image = DeviceDifferences.logoImg_01;
         }
 
        
-        void label1_MouseDown(object sender, MouseEventArgs e)
+        void label_logo_MouseDown(object sender, MouseEventArgs e)
         {
             label_logo.BorderStyle = BorderStyle.Fixed3D;
             WebLink.Open(DeviceDifferences.url_str);
@@ -1954,7 +1954,7 @@ namespace ChargeMaster3
             label_HelpMain.BorderStyle = BorderStyle.None;
         }
 
-        private void label1_MouseUp(object sender, MouseEventArgs e)
+        private void label_logo_MouseUp(object sender, MouseEventArgs e)
         {
             label_logo.BorderStyle = BorderStyle.None;
         }

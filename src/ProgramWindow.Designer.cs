@@ -72,7 +72,7 @@ namespace ChargeMaster3
             this.listBox_store.ForeColor = System.Drawing.Color.FromArgb(26, 45, 85);
             this.listBox_store.FormattingEnabled = true;
             this.listBox_store.Name = "listBox_store";
-            this.listBox_store.SelectedIndexChanged += new System.EventHandler(this.button1_Click);
+            this.listBox_store.SelectedIndexChanged += new System.EventHandler(this.listBox_store_SelectedIndexChanged);
             this.listBox_store.DoubleClick += new System.EventHandler(this.listBox_store_DoubleClick);
             // 
             // label1

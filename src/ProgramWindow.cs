@@ -47,8 +47,8 @@ namespace ChargeMaster3
         string[] ListStr = new string[20];
 
         /// <summary>
-        /// Record loaded into the editor by button1_Click. Save writes the controls back to this
-        /// slot, not to the current list selection.
+        /// Record loaded into the editor by listBox_store_SelectedIndexChanged. Save writes the
+        /// controls back to this slot, not to the current list selection.
         /// </summary>
         int SelectItem = 0; 
 
@@ -372,10 +372,9 @@ namespace ChargeMaster3
         }
 
         /// <summary>
-        /// Bound to listBox_store.SelectedIndexChanged. Loads the selected record into the editor
-        /// controls.
+        /// Loads the selected record into the editor controls.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void listBox_store_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Stored before the range check, so -1 is written when the selection is cleared.
             Language_String.program_store_index = listBox_store.SelectedIndex;
