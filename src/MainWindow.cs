@@ -814,7 +814,7 @@ namespace ChargeMaster3
 
                                 Set_Image();
                                 Set_Label_USBStatus();
-                                sysForm.comboBox1_SelectedIndexChanged(null, null);
+                                sysForm.comboBox_LanguageSelect_SelectedIndexChanged(null, null);
                                 battForm.comboBox_BatteryType_SelectedIndexChanged(null, null);
 
                                 Forced_Upgrade();
@@ -1778,7 +1778,7 @@ namespace ChargeMaster3
                     panel_Main.Controls.Clear();
                     sysForm.TopLevel = false;
                     panel_Main.Controls.Add(sysForm);
-                    sysForm.comboBox1_SelectedIndexChanged(null, null);
+                    sysForm.comboBox_LanguageSelect_SelectedIndexChanged(null, null);
                     sysForm.init_system_control_data(sysForm.radio_selection);
                     sysForm.Show();
                 }

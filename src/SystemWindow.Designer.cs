@@ -226,7 +226,7 @@ namespace ChargeMaster3
             this.comboBox_LanguageSelect.Location = new System.Drawing.Point(620, 12);
             this.comboBox_LanguageSelect.Name = "comboBox_LanguageSelect";
             this.comboBox_LanguageSelect.Size = new System.Drawing.Size(150, 24);
-            this.comboBox_LanguageSelect.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBox_LanguageSelect.SelectedIndexChanged += new System.EventHandler(this.comboBox_LanguageSelect_SelectedIndexChanged);
             // 
             // label_ChargeVer
             // 

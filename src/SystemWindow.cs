@@ -82,11 +82,11 @@ namespace ChargeMaster3
         }
 
         /// <summary>
-        /// 语言选择 (the handler of comboBox_LanguageSelect). Called with (null, null) it re-applies
+        /// 语言选择. Called with (null, null) it re-applies
         /// the selected language; when the choice changed, the program switches to it, keeps it for
         /// the next start and tells that some texts change only after a restart.
         /// </summary>
-        public void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        public void comboBox_LanguageSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
             Language selected = (Language)comboBox_LanguageSelect.SelectedIndex;
             if (selected != Language_String.CurrentSelectedLanguage)
