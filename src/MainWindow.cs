@@ -76,7 +76,7 @@ namespace ChargeMaster3
         private System.Windows.Forms.Label[] label_voltage = new Label[4];
         private System.Windows.Forms.Label[] label_capacity = new Label[4];
         private System.Windows.Forms.Label[] label_int_tem = new Label[4];
-        private System.Windows.Forms.Label[] label_ext_tem = new Label[4];
+        private System.Windows.Forms.Label[] label_watt_hour = new Label[4];
         private System.Windows.Forms.Label[] label_slot1_cells = new Label[6];
         private System.Windows.Forms.Label[] label_slot2_cells = new Label[6];
         private System.Windows.Forms.Label[] label_slot3_cells = new Label[6];
@@ -266,10 +266,10 @@ namespace ChargeMaster3
             label_int_tem[2] = chgForm.label_3SysTemp;
             label_int_tem[3] = chgForm.label_4SysTemp;
 
-            label_ext_tem[0] = chgForm.label_1Watt_Hour;
-            label_ext_tem[1] = chgForm.label_2Watt_Hour;
-            label_ext_tem[2] = chgForm.label_3Watt_Hour;
-            label_ext_tem[3] = chgForm.label_4Watt_Hour;
+            label_watt_hour[0] = chgForm.label_1Watt_Hour;
+            label_watt_hour[1] = chgForm.label_2Watt_Hour;
+            label_watt_hour[2] = chgForm.label_3Watt_Hour;
+            label_watt_hour[3] = chgForm.label_4Watt_Hour;
 
 
 
@@ -1687,7 +1687,7 @@ namespace ChargeMaster3
                         label_wattage[id].Text = ((Current[id] * Voltage[id] / 1000 / 10) / 100.0f).ToString("0.00") + "W";
                         label_capacity[id].Text = Caps[id].ToString() + "mAh";
                         ChargeData.wh[id] += ((Current[id] / 10) / 100d) * ((Voltage[id] / 10) / 100d) * ((disTime[id] - ChargeData.last_time[id]) / 3600d);
-                        label_ext_tem[id].Text = ChargeData.wh[id].ToString("F2") + "Wh";
+                        label_watt_hour[id].Text = ChargeData.wh[id].ToString("F2") + "Wh";
 
                         label_int_tem[id].Text = Sys_Tem[id].ToString() + "℃";
                         //显示电池组:
