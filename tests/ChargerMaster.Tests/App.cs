@@ -117,6 +117,10 @@ namespace ChargeMaster3.Tests
                     catch (SocketException)
                     {
                     }
+                    catch (ObjectDisposedException)
+                    {
+                        // Mono's answer to a listener stopped while it waits.
+                    }
                 }) { IsBackground = true }.Start();
             }
 
