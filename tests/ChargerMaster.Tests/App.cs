@@ -200,7 +200,9 @@ namespace ChargeMaster3.Tests
             string text = (string)type.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             Button[] buttons = (Button[])type.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             Ui(() => buttons.First(b => b != null && b.Text == button).PerformClick());
-            Until(() => Ended || !Ui(() => box.Visible) ? "" : null, "the message box to close", ended: true);
+            // Until its modal loop has returned: Mono's Application.Run waits forever for a main
+            // window that was closed inside that loop.
+            Until(() => Ended || !Ui(() => box.Modal) ? "" : null, "the message box to close", ended: true);
             return text;
         }
 
