@@ -258,6 +258,8 @@ namespace ChargeMaster3.Tests
                         foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Modal).ToList())
                             f.Close();
                     });
+                    // As in Answer: the window is closed only once their modal loops have returned.
+                    Until(() => Ui(() => Application.OpenForms.Cast<Form>().Any(f => f != Main && f.Modal)) ? null : "", "the dialogs to close");
                     Ui(() => Main.Close());
                 }
                 catch (InvalidOperationException)
