@@ -259,7 +259,7 @@ namespace ChargeMaster3.Tests
                             f.Close();
                     });
                     // As in Answer: the window is closed only once their modal loops have returned.
-                    Until(() => Ui(() => Application.OpenForms.Cast<Form>().Any(f => f != Main && f.Modal)) ? null : "", "the dialogs to close");
+                    WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f != Main && f.Modal), "the dialogs to close");
                     Ui(() => Main.Close());
                 }
                 catch (InvalidOperationException)
